@@ -1,0 +1,10 @@
+namespace iMS {
+
+public enum DAC_CURRENT_REFERENCE {
+  FULL_SCALE,
+  HALF_SCALE,
+  QUARTER_SCALE,
+  EIGHTH_SCALE
+}
+
+}

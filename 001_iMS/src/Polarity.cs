@@ -1,0 +1,8 @@
+namespace iMS {
+
+public enum Polarity {
+  NORMAL,
+  INVERSE
+}
+
+}
