@@ -40,6 +40,38 @@ public class ImageTableEntry : IDisposable {
     }
   }
 
+  public uint Index {
+    get {
+      uint ret = iMSNETlibPINVOKE.ImageTableEntry_Index_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public uint NumPts {
+    get {
+      uint ret = iMSNETlibPINVOKE.ImageTableEntry_NumPts_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public Guid UUID {
+    get {
+      IntPtr cPtr = iMSNETlibPINVOKE.ImageTableEntry_UUID_get(swigCPtr);
+      UUID ret = new UUID(cPtr, false);
+      byte[] b = new byte[16];
+      for (uint i = 0; i < 16; i++) {
+        b[i] = ret.get(i);
+      }
+      return (cPtr == IntPtr.Zero) ? Guid.Empty : new Guid(b);
+    } 
+  }
+
+  public string Name {
+    get {
+      string ret = iMSNETlibPINVOKE.ImageTableEntry_Name_get(swigCPtr);
+      return ret;
+    } 
+  }
 }
 
 }

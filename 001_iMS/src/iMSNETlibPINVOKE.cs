@@ -3371,6 +3371,49 @@ class iMSNETlibPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ListBase_SequenceEntry_ModifiedTimeFormat_get")]
   public static extern string ListBase_SequenceEntry_ModifiedTimeFormat_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_delete_ConnectionList")]
+  public static extern void delete_ConnectionList(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_CM_ENET_set")]
+  public static extern void ConnectionList_CM_ENET_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_CM_ENET_get")]
+  public static extern bool ConnectionList_CM_ENET_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_CM_USB_set")]
+  public static extern void ConnectionList_CM_USB_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_CM_USB_get")]
+  public static extern bool ConnectionList_CM_USB_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_CM_SERIAL_set")]
+  public static extern void ConnectionList_CM_SERIAL_set(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_CM_SERIAL_get")]
+  public static extern bool ConnectionList_CM_SERIAL_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_Scan")]
+  public static extern int ConnectionList_Scan(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_size")]
+  public static extern uint ConnectionList_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ConnectionList_getitemcopy")]
+  public static extern global::System.IntPtr ConnectionList_getitemcopy(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_ConnectionList")]
+  public static extern global::System.IntPtr new_ConnectionList();
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ImageTableEntry_Index_get")]
+  public static extern uint ImageTableEntry_Index_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ImageTableEntry_NumPts_get")]
+  public static extern uint ImageTableEntry_NumPts_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ImageTableEntry_UUID_get")]
+  public static extern global::System.IntPtr ImageTableEntry_UUID_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ImageTableEntry_Name_get")]
+  public static extern string ImageTableEntry_Name_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 }
 
 }

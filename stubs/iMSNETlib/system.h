@@ -1,0 +1,117 @@
+// Plain stand-in for the iMS hardware: a simulated iMS system, held in memory. Each SimDevice is
+// one system (a controller with its image table, a synthesiser with its file system table, their
+// settings and signal state) that ConnectionList finds on one interface. Work that the real device
+// does asynchronously runs on the worker thread (Async), and results reach C# through the
+// IEventHandler subscriptions of the object that asked for them. See swig.h.
+#pragma once
+
+#include "ims.h"
+
+#include <functional>
+#include <map>
+
+struct ControllerCapabilities {
+  int nSynthInterfaces = 0;
+  bool FastImageTransfer = false;
+  int MaxImageSize = 0;  // points that the image table holds in all
+  bool SimultaneousPlayback = false;
+  Frequency MaxImageRate;
+  bool RemoteUpgrade = false;
+};
+
+struct SynthCapabilities {
+  MHz lowerFrequency, upperFrequency;
+  int freqBits = 0, amplBits = 0, phaseBits = 0;
+  int LUTDepth = 0, LUTAmplBits = 0, LUTPhaseBits = 0, LUTSyncABits = 0, LUTSyncDBits = 0;
+  MHz sysClock, syncClock;
+  int channels = 0;
+  bool RemoteUpgrade = false, ChannelComp = false;
+};
+
+struct SimDevice;
+
+// A controller or synthesiser is valid when it belongs to a system that was found (dev set).
+struct IMSController {
+  SimDevice *dev = nullptr;
+  std::string Model, Description;
+  FWVersion Version;
+  ControllerCapabilities Cap;
+};
+
+struct IMSSynthesiser {
+  SimDevice *dev = nullptr;
+  std::string Model, Description;
+  FWVersion Version;
+  SynthCapabilities Cap;
+  std::string AddOn;  // name of the fitted option; empty when none
+};
+
+// One image stored in the controller's image table.
+struct ImageTableEntry {
+  uint32_t Index = 0, NumPts = 0;
+  UUID uuid;
+  std::string Name;
+};
+struct StoredImage {
+  ImageTableEntry entry;
+  iMSImage image;
+  ImageFormat format;
+};
+
+// One file in the synthesiser's file system table.
+enum FileSystemType { FST_COMPENSATION_TABLE, FST_TONE_BUFFER, FST_DDS_SCRIPT };
+struct FileSystemTableEntry {
+  int Type = 0;
+  uint32_t Addr = 0, Length = 0;
+  bool IsDefault = false;
+  std::string Name;
+  ByteVector data;
+};
+
+// The simulated hardware of one system. Everything in it is guarded by m.
+struct SimDevice {
+  std::string port;
+  int iface = 0;  // ConnectionList interface: 0 Ethernet, 1 USB, 2 serial
+  IMSController ctlr;
+  IMSSynthesiser synth;
+  std::recursive_mutex m;
+  bool open = false;
+  int timeouts[4] = {500, 500, 500, 500};  // send, receive, free, discover (ms)
+  std::map<std::string, ByteVector> settings;  // connection settings by Ident, as ProcessData bytes
+
+  std::vector<StoredImage> images;  // the controller's image table
+  uint32_t nextImageIndex = 0;
+  size_t StoredPoints() const;
+
+  std::vector<FileSystemTableEntry> files;  // the synthesiser's file system table
+  // Stores a file; a default one clears the default flag of the others of its type. Returns its
+  // index in the table.
+  int Store(int type, const std::string &name, bool isDefault, const ByteVector &data);
+};
+
+// The simulated systems: one on Ethernet and one on USB.
+std::vector<SimDevice *> &Devices();
+
+// An IMSSystem points at the device it was found on; a new one points at none.
+struct IMSSystem {
+  SimDevice *dev = nullptr;
+  bool Open() const;
+};
+
+// Runs job on the library's worker thread, after the jobs queued before it.
+void Async(std::function<void()> job);
+
+// The subscriptions of an object whose events are raised from the worker thread: jobs hold the
+// shared_ptr, so the events stay valid if C# disposes the object first.
+typedef std::shared_ptr<EventSource> Events;
+inline Events NewEvents() { return std::make_shared<EventSource>(); }
+
+// The set/get entry points of a plain field F of struct T (C# class N), and of a unit field.
+#define FIELD_ENTRY_POINTS(N, T, F, V)                                                   \
+  SWIGEXPORT void CSharp_##N##_##F##_set(void *self, V v) { ((T *)self)->F = v; }       \
+  SWIGEXPORT V CSharp_##N##_##F##_get(void *self) { return ((T *)self)->F; }
+#define UNIT_FIELD_ENTRY_POINTS(N, T, F, U)                                              \
+  SWIGEXPORT void CSharp_##N##_##F##_set(void *self, void *v) {                         \
+    if (v) ((T *)self)->F = *(U *)v;                                                     \
+  }                                                                                      \
+  SWIGEXPORT void *CSharp_##N##_##F##_get(void *self) { return &((T *)self)->F; }
