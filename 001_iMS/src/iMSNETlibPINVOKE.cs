@@ -3414,6 +3414,38 @@ class iMSNETlibPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ImageTableEntry_Name_get")]
   public static extern string ImageTableEntry_Name_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_delete_FileSystemTableEntry")]
+  public static extern void delete_FileSystemTableEntry(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableEntry_Type_get")]
+  public static extern int FileSystemTableEntry_Type_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableEntry_Addr_get")]
+  public static extern uint FileSystemTableEntry_Addr_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableEntry_Length_get")]
+  public static extern uint FileSystemTableEntry_Length_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableEntry_IsDefault_get")]
+  public static extern bool FileSystemTableEntry_IsDefault_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableEntry_Name_get")]
+  public static extern string FileSystemTableEntry_Name_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_delete_FileSystemTableViewer")]
+  public static extern void delete_FileSystemTableViewer(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_FileSystemTableViewer")]
+  public static extern global::System.IntPtr new_FileSystemTableViewer(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableViewer_Entries")]
+  public static extern int FileSystemTableViewer_Entries(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableViewer_IsValid")]
+  public static extern bool FileSystemTableViewer_IsValid(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableViewer_getitemcopy")]
+  public static extern global::System.IntPtr FileSystemTableViewer_getitemcopy(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 }
 
 }
