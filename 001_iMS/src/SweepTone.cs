@@ -100,7 +100,7 @@ public class SweepTone : IDisposable {
 	    IntPtr cPtr = iMSNETlibPINVOKE.SweepTone_up_ramp_get(swigCPtr);
 	    UnitFloatDuration ret = (cPtr == IntPtr.Zero) ? null : new UnitFloatDuration(cPtr, false);
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
-      return new TimeSpan((long)(Convert.ToInt64(ret.count()*1000)));
+      return TimeSpan.FromSeconds(ret.count());
     } 
   }
 
@@ -114,7 +114,7 @@ public class SweepTone : IDisposable {
 	    IntPtr cPtr = iMSNETlibPINVOKE.SweepTone_down_ramp_get(swigCPtr);
 	    UnitFloatDuration ret = (cPtr == IntPtr.Zero) ? null : new UnitFloatDuration(cPtr, false);
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
-      return new TimeSpan((long)(Convert.ToInt64(ret.count()*1000)));
+      return TimeSpan.FromSeconds(ret.count());
     } 
   }
 

@@ -1,0 +1,95 @@
+// Plain stand-in for the iMS SDK's native library: tone buffer entries, TBArray and ToneBuffer
+// (see swig.h and ims.h). A bad channel or index sets ArgumentOutOfRangeException.
+#include "ims.h"
+
+namespace {
+
+bool channel_ok(const RFChannel &c) {
+  if (c.Valid()) return true;
+  SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentOutOfRangeException, "channel out of range", "channel");
+  return false;
+}
+
+}  // namespace
+
+SWIGEXPORT void *CSharp_new_TBEntry__SWIG_0() { return new TBEntry(); }
+
+SWIGEXPORT void *CSharp_new_TBEntry__SWIG_1(FAP *fap) {
+  SWIG_NULLREF(fap, "FAP const &", nullptr);
+  return new TBEntry{{*fap, *fap, *fap, *fap}};
+}
+
+SWIGEXPORT void *CSharp_new_TBEntry__SWIG_2(FAP *ch1, FAP *ch2, FAP *ch3, FAP *ch4) {
+  SWIG_NULLREF(ch1 && ch2 && ch3 && ch4, "FAP const &", nullptr);
+  return new TBEntry{{*ch1, *ch2, *ch3, *ch4}};
+}
+
+SWIGEXPORT void CSharp_delete_TBEntry(TBEntry *self) { delete self; }
+
+SWIGEXPORT unsigned CSharp_TBEntry___eq__(TBEntry *self, TBEntry *rhs) {
+  SWIG_NULLREF(rhs, "TBEntry const &", 0);
+  return *self == *rhs;
+}
+
+SWIGEXPORT void *CSharp_TBEntry_GetFAP(TBEntry *self, RFChannel *c) {
+  SWIG_NULLREF(c, "RFChannel const &", nullptr);
+  return channel_ok(*c) ? &self->ch[c->Index()] : nullptr;
+}
+
+SWIGEXPORT void CSharp_TBEntry_SetAll(TBEntry *self, FAP *fap) {
+  SWIG_NULLREF(fap, "FAP const &", );
+  for (FAP &f : self->ch) f = *fap;
+}
+
+SWIGEXPORT void CSharp_TBEntry_SetFAP(TBEntry *self, RFChannel *c, FAP *fap) {
+  SWIG_NULLREF(c && fap, "RFChannel or FAP const &", );
+  if (c->IsAll()) CSharp_TBEntry_SetAll(self, fap);
+  else if (channel_ok(*c)) self->ch[c->Index()] = *fap;
+}
+
+// FreqChN / AmplChN / PhaseChN: fields of channel N's FAP. A null value is ignored.
+#define TB_FIELD(N, F, T, f) \
+  SWIGEXPORT void CSharp_TBEntry_##F##Ch##N##_set(TBEntry *self, T *v) { if (v) self->ch[N - 1].f = *v; } \
+  SWIGEXPORT void *CSharp_TBEntry_##F##Ch##N##_get(TBEntry *self) { return &self->ch[N - 1].f; }
+#define TB_CHANNEL(N) TB_FIELD(N, Freq, MHz, freq) TB_FIELD(N, Ampl, Percent, ampl) TB_FIELD(N, Phase, Degrees, phase)
+TB_CHANNEL(1) TB_CHANNEL(2) TB_CHANNEL(3) TB_CHANNEL(4)
+
+SWIGEXPORT void *CSharp_new_TBArray__SWIG_0() { return new TBArray(); }
+
+SWIGEXPORT void *CSharp_new_TBArray__SWIG_1(TBArray *o) {
+  SWIG_NULLREF(o, "TBArray const &", nullptr);
+  return new TBArray(*o);
+}
+
+SWIGEXPORT void CSharp_delete_TBArray(TBArray *self) { delete self; }
+SWIGEXPORT unsigned CSharp_TBArray_empty(TBArray *self) { return self->empty(); }
+SWIGEXPORT unsigned CSharp_TBArray_size(TBArray *self) { return (unsigned)self->size(); }
+
+SWIGEXPORT void CSharp_TBArray_swap(TBArray *self, TBArray *v) {
+  SWIG_NULLREF(v, "TBArray &", );
+  self->swap(*v);
+}
+
+// An index past the end sets the pending exception and gives a zero pointer.
+SWIGEXPORT void *CSharp_TBArray_get(TBArray *self, unsigned n) {
+  SWIG_RANGE(n < self->size(), nullptr);
+  return &(*self)[n];
+}
+
+SWIGEXPORT void CSharp_TBArray_set(TBArray *self, unsigned n, TBEntry *val) {
+  SWIG_NULLREF(val, "TBEntry const &", );
+  SWIG_RANGE(n < self->size(), );
+  (*self)[n] = *val;
+}
+
+SWIGEXPORT void *CSharp_TBArray_front(TBArray *self) { return &self->front(); }
+SWIGEXPORT void *CSharp_TBArray_back(TBArray *self) { return &self->back(); }
+
+SWIGEXPORT void CSharp_TBArray_fill(TBArray *self, TBEntry *u) {
+  SWIG_NULLREF(u, "TBEntry const &", );
+  self->fill(*u);
+}
+
+SWIGEXPORT void *CSharp_new_ToneBuffer() { return new ToneBuffer(); }
+SWIGEXPORT void CSharp_delete_ToneBuffer(ToneBuffer *self) { delete self; }
+SWIGEXPORT void *CSharp_ToneBuffer_SWIGUpcast(ToneBuffer *p) { return static_cast<TBArray *>(p); }
