@@ -644,10 +644,8 @@ public class SequenceEntry : IDisposable {
       IntPtr cPtr = iMSNETlibPINVOKE.SequenceEntry_SyncOutDelay_get(swigCPtr);
       UnitFloatDuration ret = (cPtr == IntPtr.Zero) ? null : new UnitFloatDuration(cPtr, false);
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
-      // TimeSpan(long) counts 100 ns ticks, so count() is scaled by 1000 straight into ticks. A
-      // count of 2.0 becomes 2000 ticks, which is 0.2 ms. Any fraction of a tick is rounded to
-      // nearest, ties to even.
-      return new TimeSpan(Convert.ToInt64(ret.count()*1000.0));
+      // count() is in seconds, the unit the setter sends.
+      return TimeSpan.FromSeconds(ret.count());
     } 
   }
 
