@@ -11,8 +11,12 @@ namespace ImsHwServer {
 
     /// <summary>Every service the server offers; each one is bound here.</summary>
     public static ServerServiceDefinition[] Services() {
+      var hw = new Hardware();
       return new[] {
         app_version.BindService(new AppVersionService()),
+        hw_list.BindService(new HwListService(hw)),
+        image_table_viewer.BindService(new ImageTableViewerService(hw)),
+        filesystem_table_viewer.BindService(new FilesystemTableViewerService(hw)),
       };
     }
 
