@@ -99,8 +99,24 @@ namespace ImsHwServer {
       return d;
     }
 
+    /// <summary>
+    /// One channel from the protocol's units (Hz, fraction of full scale, turns) in 001's (MHz,
+    /// Percent, Degrees).
+    /// </summary>
+    public static FAP Fap(double hz, double fraction, double turns) {
+      return new FAP(new MHz(hz * 1e-6), new Percent(fraction * 100), new Degrees(turns * 360));
+    }
+
     static ims_system.Types.fw_version Version(FWVersion v) {
       return new ims_system.Types.fw_version { Major = v.major, Minor = v.minor, Revision = v.revision };
     }
+  }
+
+  /// <summary>Hands each event of a 001 object to a delegate: the message and its int parameter, if any.</summary>
+  public class EventRelay : IEventHandler {
+    readonly System.Action<int, int> onEvent;
+    public EventRelay(System.Action<int, int> onEvent) { this.onEvent = onEvent; }
+    public override void EventAction(SWIGTYPE_p_void sender, int message) { onEvent(message, 0); }
+    public override void EventAction(SWIGTYPE_p_void sender, int message, int param) { onEvent(message, param); }
   }
 }

@@ -17,6 +17,8 @@ namespace ImsHwServer {
         hw_list.BindService(new HwListService(hw)),
         image_table_viewer.BindService(new ImageTableViewerService(hw)),
         filesystem_table_viewer.BindService(new FilesystemTableViewerService(hw)),
+        image_downloader.BindService(new ImageDownloaderService(hw)),
+        image_player.BindService(new ImagePlayerService(hw)),
       };
     }
 
