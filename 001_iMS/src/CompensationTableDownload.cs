@@ -49,6 +49,13 @@ public class CompensationTableDownload : IDisposable {
   }
 
   /// <summary>
+  /// Sends the table for one RF channel rather than for all of them.
+  /// </summary>
+  public CompensationTableDownload(IMSSystem ims, CompensationTable tbl, RFChannel chan) : this(iMSNETlibPINVOKE.new_CompensationTableDownload__SWIG_1(IMSSystem.getCPtr(ims), CompensationTable.getCPtr(tbl), RFChannel.getCPtr(chan)), true) {
+    if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
   /// The bool reports only the result of the native start call.
   /// </summary>
   public bool StartDownload() {

@@ -3446,6 +3446,25 @@ class iMSNETlibPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_FileSystemTableViewer_getitemcopy")]
   public static extern global::System.IntPtr FileSystemTableViewer_getitemcopy(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_delete_ToneBufferDownload")]
+  public static extern void delete_ToneBufferDownload(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_ToneBufferDownload")]
+  public static extern global::System.IntPtr new_ToneBufferDownload(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ToneBufferDownload_StartDownload")]
+  public static extern bool ToneBufferDownload_StartDownload(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ToneBufferDownload_ToneBufferDownloadEventSubscribe")]
+  public static extern void ToneBufferDownload_ToneBufferDownloadEventSubscribe(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ToneBufferDownload_ToneBufferDownloadEventUnsubscribe")]
+  public static extern void ToneBufferDownload_ToneBufferDownloadEventUnsubscribe(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_ToneBufferDownload_Store")]
+  public static extern int ToneBufferDownload_Store(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3);
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_CompensationTableDownload__SWIG_1")]
+  public static extern global::System.IntPtr new_CompensationTableDownload__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 }
 
 }

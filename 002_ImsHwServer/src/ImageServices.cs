@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Threading.Tasks;
-using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using iMS;
@@ -11,41 +9,27 @@ using PBStatus = ImsHwServer.PlaybackStatus.Types.PBStatus;
 namespace ImsHwServer {
   /// <summary>image_downloader: builds images by handle and downloads them to the connected system.</summary>
   public class ImageDownloaderService : image_downloader.image_downloaderBase {
-    class Job {
+    class Job : DownloadJob {
       public iMSImage Image;
       public ImageFormat Format;
-      public ImageDownload Download;
-      public EventRelay Events;
-      public DLStatus Status = DLStatus.Idle;
     }
 
     readonly Hardware hw;
-    readonly Dictionary<uint, Job> jobs = new Dictionary<uint, Job>();
-    uint lastId;
+    readonly DownloadJobs<Job> jobs = new DownloadJobs<Job>();
 
     public ImageDownloaderService(Hardware hw) { this.hw = hw; }
-
-    Job Find(DownloadHandle h) {
-      lock (jobs) {
-        if (h != null && jobs.TryGetValue(h.Id, out Job j)) return j;
-      }
-      throw new RpcException(new Status(StatusCode.NotFound, "no image with handle " + h?.Id));
-    }
 
     public override Task<DownloadHandle> create(image_header request, ServerCallContext context) {
       var image = new iMSImage(request.Name);
       if (request.ClockRate > 0) image.ClockRate = new Frequency(request.ClockRate);
       if (request.ExtDivide > 0) image.ExtClockDivide = (int)request.ExtDivide;
-      lock (jobs) {
-        jobs[++lastId] = new Job { Image = image };
-        return Task.FromResult(new DownloadHandle { Id = lastId });
-      }
+      return Task.FromResult(jobs.Add(new Job { Image = image }));
     }
 
     public override async Task<Empty> add(IAsyncStreamReader<image_point> requestStream, ServerCallContext context) {
       while (await requestStream.MoveNext()) {
         image_point p = requestStream.Current;
-        Job j = Find(p.Context);
+        Job j = jobs.Find(p.Context);
         using (var pt = new ImagePoint(Hardware.Fap(p.FreqCh1, p.AmplCh1, p.PhsCh1), Hardware.Fap(p.FreqCh2, p.AmplCh2, p.PhsCh2),
                                        Hardware.Fap(p.FreqCh3, p.AmplCh3, p.PhsCh3), Hardware.Fap(p.FreqCh4, p.AmplCh4, p.PhsCh4),
                                        (float)p.Synca1, (float)p.Synca2, p.Syncd))
@@ -55,7 +39,7 @@ namespace ImsHwServer {
     }
 
     public override Task<Empty> format(image_format request, ServerCallContext context) {
-      Job j = Find(request.Context);
+      Job j = jobs.Find(request.Context);
       var f = new ImageFormat();
       f.Channels((int)request.Channels);
       f.FreqBytes((int)request.FreqBytes);
@@ -73,38 +57,29 @@ namespace ImsHwServer {
     }
 
     public override Task<DownloadStatus> download(DownloadHandle request, ServerCallContext context) {
-      Job j = Find(request);
+      Job j = jobs.Find(request);
       IMSSystem s = hw.Connected;
       lock (j) {
         if (s == null || !s.Open()) {
           j.Status = DLStatus.DlError;
         } else {
           j.Status = DLStatus.Downloading;
-          j.Download = new ImageDownload(s, j.Image);
-          if (j.Format != null) j.Download.SetFormat(j.Format);
-          j.Events = new EventRelay((message, param) => {
-            lock (j) j.Status = message == (int)ImageDownloadEvents.DOWNLOAD_FINISHED ? DLStatus.DlFinished : DLStatus.DlError;
-          });
+          var dl = new ImageDownload(s, j.Image);
+          j.Download = dl;
+          if (j.Format != null) dl.SetFormat(j.Format);
+          EventRelay relay = j.Relay((int)ImageDownloadEvents.DOWNLOAD_FINISHED);
           foreach (ImageDownloadEvents e in new[] { ImageDownloadEvents.DOWNLOAD_FINISHED, ImageDownloadEvents.DOWNLOAD_ERROR,
                                                     ImageDownloadEvents.DOWNLOAD_FAIL_MEMORY_FULL, ImageDownloadEvents.DOWNLOAD_FAIL_TRANSFER_ABORT })
-            j.Download.ImageDownloadEventSubscribe((int)e, j.Events);
-          j.Download.StartDownload();
+            dl.ImageDownloadEventSubscribe((int)e, relay);
+          dl.StartDownload();
         }
-        return Task.FromResult(Status(j));
       }
+      return Task.FromResult(j.Report(j.Image.GetUUID));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {
-      Job j = Find(request);
-      lock (j) return Task.FromResult(Status(j));
-    }
-
-    /// <summary>Progress is the percentage of the image downloaded.</summary>
-    static DownloadStatus Status(Job j) {
-      return new DownloadStatus {
-        Status = j.Status, Progress = j.Status == DLStatus.DlFinished ? 100u : 0u,
-        Uuid = ByteString.CopyFrom(j.Image.GetUUID.ToByteArray())
-      };
+      Job j = jobs.Find(request);
+      return Task.FromResult(j.Report(j.Image.GetUUID));
     }
   }
 

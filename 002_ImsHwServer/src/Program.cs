@@ -19,6 +19,8 @@ namespace ImsHwServer {
         filesystem_table_viewer.BindService(new FilesystemTableViewerService(hw)),
         image_downloader.BindService(new ImageDownloaderService(hw)),
         image_player.BindService(new ImagePlayerService(hw)),
+        compensation_downloader.BindService(new CompensationDownloaderService(hw)),
+        tonebuffer_downloader.BindService(new ToneBufferDownloaderService(hw)),
       };
     }
 

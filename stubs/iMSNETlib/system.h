@@ -87,6 +87,8 @@ struct SimDevice {
   // Stores a file; a default one clears the default flag of the others of its type. Returns its
   // index in the table.
   int Store(int type, const std::string &name, bool isDefault, const ByteVector &data);
+
+  ToneBuffer toneBuffer;  // the synthesiser's local tone buffer, as last downloaded
 };
 
 // The simulated systems: one on Ethernet and one on USB.
