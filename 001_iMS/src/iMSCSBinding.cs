@@ -606,6 +606,13 @@ public class SequenceEntry : IDisposable {
   }
 
   /// <summary>
+  /// An entry that plays img (named by its UUID) once and then rpts more times.
+  /// </summary>
+  public SequenceEntry(iMSImage img, int rpts) : this(iMSNETlibPINVOKE.new_SequenceEntry(iMSImage.getCPtr(img), rpts), true) {
+    if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
   /// Native comparison, as for ImagePoint. It is virtual, so derived entry types may replace it.
   /// </summary>
   public virtual bool __eq__(SequenceEntry rhs) {

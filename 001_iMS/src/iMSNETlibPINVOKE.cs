@@ -3465,6 +3465,8 @@ class iMSNETlibPINVOKE {
   public static extern int ToneBufferDownload_Store(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, string jarg3);
   [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_CompensationTableDownload__SWIG_1")]
   public static extern global::System.IntPtr new_CompensationTableDownload__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_SequenceEntry")]
+  public static extern global::System.IntPtr new_SequenceEntry(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 }
 
 }

@@ -159,6 +159,13 @@ SWIGEXPORT void *CSharp_new_iMSImage__SWIG_8(void *o) {
 // ---- SequenceEntry ----
 static SequenceEntry &E(void *self) { return *(SequenceEntry *)self; }
 SWIGEXPORT void CSharp_delete_SequenceEntry(void *self) { delete (SequenceEntry *)self; }
+SWIGEXPORT void *CSharp_new_SequenceEntry(void *img, int rpts) {
+  SWIG_NULLREF(img, "iMS::iMSImage const &", nullptr);
+  auto *e = new SequenceEntry();
+  e->uuid = ((iMSImage *)img)->uuid;
+  e->NumRpts = rpts;
+  return e;
+}
 SWIGEXPORT unsigned CSharp_SequenceEntry___eq__(void *self, void *rhs) {
   SWIG_NULLREF(rhs, "SequenceEntry", 0);
   return E(self) == E(rhs);

@@ -1,5 +1,3 @@
-using System.Reflection;
-using System.Runtime.InteropServices;
 using iMS;
 using Xunit;
 
@@ -18,15 +16,6 @@ public class ImageJobTests
         log.Listen(dl.ImageDownloadEventSubscribe, ImageDownloadEvents.DOWNLOAD_FINISHED);
         Assert.True(dl.StartDownload());
         log.Wait(ImageDownloadEvents.DOWNLOAD_FINISHED);
-    }
-
-    // The wrappers have no way to name an image in a SequenceEntry: this writes the image's UUID
-    // into the entry's native bytes.
-    static void Name(SequenceEntry e, iMSImage img)
-    {
-        var entry = typeof(SequenceEntry).GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { e });
-        var uuid = (IntPtr)typeof(SequenceEntry).Assembly.GetType("iMS.iMSNETlibPINVOKE").GetMethod("SequenceEntry_UUID_get").Invoke(null, new[] { entry });
-        Marshal.Copy(img.GetUUID.ToByteArray(), 0, uuid, 16);
     }
 
     [Fact]
@@ -100,8 +89,8 @@ public class ImageJobTests
         using var img = Image(20, "seq");
         Store(sim.Sys, img);
         using var seq = new ImageSequence(SequenceTermAction.REPEAT, 1);
-        seq.resize(1);
-        Name(seq[0], img);
+        using var entry = new SequenceEntry(img, 0);
+        seq.Add(entry);
         using var log = new EventLog();
         using var mgr = new SequenceManager(sim.Sys);
         log.Listen(mgr.SequenceEventSubscribe, SequenceEvents.SEQUENCE_FINISHED, SequenceEvents.QUEUE_FINISHED);
