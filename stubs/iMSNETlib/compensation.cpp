@@ -4,13 +4,14 @@
 // LUT file (the stand-in's own text format): a header line
 //   CompensationLUT <global|channel> <tables> <size> <lower MHz> <upper MHz>
 // then, table after table, one line per point: amplitude %, phase deg, digital sync, analog sync.
-#include "ims.h"
+#include "compensation.h"
 
 #include <algorithm>
 #include <cmath>
 #include <fstream>
 #include <iomanip>
 #include <optional>
+#include <sstream>
 
 struct CompensationTableExporter {
   std::optional<CompensationTable> global;
@@ -106,9 +107,7 @@ CompensationTable resample(const CompensationTable &src, size_t depth, double lo
   return t;
 }
 
-bool write_lut(const char *fileName, bool global, std::vector<CompensationTable> tabs) {
-  SWIG_NULLREF(fileName, "null string", false);
-  std::ofstream out(fileName);
+bool write_lut(std::ostream &out, bool global, std::vector<CompensationTable> tabs) {
   const CompensationTable &t0 = tabs[0];
   out << std::setprecision(17) << "CompensationLUT " << (global ? "global " : "channel ") << tabs.size() << ' '
       << t0.size() << ' ' << t0.LowerFrequency.value << ' ' << t0.UpperFrequency.value << '\n';
@@ -118,8 +117,13 @@ bool write_lut(const char *fileName, bool global, std::vector<CompensationTable>
   return (bool)out.flush();
 }
 
-void read_lut(const char *fileName, CompensationTableImporter &imp) {
-  std::ifstream in(fileName);
+bool write_lut(const char *fileName, bool global, std::vector<CompensationTable> tabs) {
+  SWIG_NULLREF(fileName, "null string", false);
+  std::ofstream out(fileName);
+  return write_lut(out, global, tabs);
+}
+
+void read_lut(std::istream &in, CompensationTableImporter &imp) {
   std::string magic, kind;
   int n = 0;
   size_t size = 0;
@@ -136,6 +140,11 @@ void read_lut(const char *fileName, CompensationTableImporter &imp) {
   }
   imp.valid = true;
   imp.global = kind == "global";
+}
+
+void read_lut(const char *fileName, CompensationTableImporter &imp) {
+  std::ifstream in(fileName);
+  read_lut(in, imp);
 }
 
 // The table of imp for chan (null: the first), or null with a pending exception.
@@ -165,6 +174,21 @@ void *table_from_file(int depth, MHz *lower, MHz *upper, const char *fileName, R
 }
 
 }  // namespace
+
+ByteVector LUTBytes(const CompensationTable &t) {
+  std::ostringstream out;
+  write_lut(out, true, {t});
+  std::string s = out.str();
+  return ByteVector(s.begin(), s.end());
+}
+
+std::optional<CompensationTable> LUTTable(const ByteVector &b) {
+  std::istringstream in(std::string(b.begin(), b.end()));
+  CompensationTableImporter imp;
+  read_lut(in, imp);
+  if (!imp.valid) return std::nullopt;
+  return imp.tables[0];
+}
 
 // ---- CompensationPoint / CompensationPointSpecification -------------------------------------------
 

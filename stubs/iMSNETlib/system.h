@@ -6,6 +6,7 @@
 #pragma once
 
 #include "ims.h"
+#include "sysfunc.h"
 
 #include <functional>
 #include <map>
@@ -87,6 +88,22 @@ struct SimDevice {
   // Stores a file; a default one clears the default flag of the others of its type. Returns its
   // index in the table.
   int Store(int type, const std::string &name, bool isDefault, const ByteVector &data);
+
+  // The synthesiser's settings and state that system functions and downloads set (sysfunc.cpp,
+  // sysdownload.cpp). Enum fields hold the number of the C# enum named beside them.
+  StartupConfiguration startup;  // the last one stored
+  ClockGenConfiguration clockGen;
+  bool clockGenEnabled = false;
+  bool amplifier = false, external = false;
+  bool rfChannels[2] = {false, false};  // RF channel pairs 1-2 and 3-4
+  bool nhfEnabled = false, nhfFlag = false;  // the comms not-healthy watchdog and its flag
+  int nhfMilliseconds = 0, nhfReset = 0;     // SystemFunc.NHFLocalReset
+  int updateClock = 0;                       // SystemFunc.UpdateClockSource
+  int pllMode = 0;                           // SystemFunc.PLLLockReference
+  kHz extClockFreq;                          // the reference that EXTERNAL_FIXED expects
+  int checksumErrors = 0;                    // of the messages received since the last reset
+  CompensationTable compTable;               // the last one downloaded
+  std::chrono::steady_clock::time_point poweredSince = std::chrono::steady_clock::now();
 };
 
 // The simulated systems: one on Ethernet and one on USB.

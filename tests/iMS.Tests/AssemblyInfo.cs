@@ -1,0 +1,4 @@
+using Xunit;
+
+// The tests share the process-wide simulated systems.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
