@@ -74,6 +74,8 @@ struct CompensationTableDownload {
   Events events = NewEvents();
   bool downloaded = false;
   int verifyError = 0;  // points that differed at the last verify
+  int channel = 0;      // the RF channel the table is for; 0 for all of them
+  CompensationTable &Target(SimDevice &d) { return channel ? d.channelCompTables[channel - 1] : d.compTable; }
 };
 #define CTD(p) ((CompensationTableDownload *)(p))
 
@@ -91,6 +93,14 @@ SWIGEXPORT void *CSharp_new_CompensationTableDownload(void *ims, void *tbl) {
   SWIG_NULLREF(tbl, "iMS::CompensationTable const &", nullptr);
   return new CompensationTableDownload{*(IMSSystem *)ims, *(CompensationTable *)tbl};
 }
+SWIGEXPORT void *CSharp_new_CompensationTableDownload__SWIG_1(void *ims, void *tbl, void *chan) {
+  SWIG_NULLREF(chan, "iMS::RFChannel const &", nullptr);
+  RFChannel c = *(RFChannel *)chan;
+  SWIG_RANGE(c.IsAll() || c.Valid(), nullptr);
+  auto *dl = (CompensationTableDownload *)CSharp_new_CompensationTableDownload(ims, tbl);
+  if (dl) dl->channel = c.IsAll() ? 0 : c.value;
+  return dl;
+}
 SWIGEXPORT void CSharp_delete_CompensationTableDownload(void *self) { delete CTD(self); }
 EVENT_ENTRY_POINTS(CompensationTableDownload, CompensationTableDownloadEvent)
 
@@ -100,7 +110,7 @@ SWIGEXPORT unsigned CSharp_CompensationTableDownload_StartDownload(void *self) {
   int message = DOWNLOAD_ERROR;
   bool open = OnOpen(dl->sys, false, [&](SimDevice &d) {
     if ((int)dl->tbl.size() == d.synth.Cap.LUTDepth) {
-      d.compTable = dl->tbl;
+      dl->Target(d) = dl->tbl;
       dl->downloaded = true;
       message = DOWNLOAD_FINISHED;
     }
@@ -113,7 +123,7 @@ SWIGEXPORT unsigned CSharp_CompensationTableDownload_StartDownload(void *self) {
 SWIGEXPORT unsigned CSharp_CompensationTableDownload_StartVerify(void *self) {
   auto *dl = CTD(self);
   bool open = OnOpen(dl->sys, false, [&](SimDevice &d) {
-    const CompensationTable &a = d.compTable, &b = dl->tbl;
+    const CompensationTable &a = dl->Target(d), &b = dl->tbl;
     size_t n = std::max(a.size(), b.size());
     for (size_t i = 0; i < std::min(a.size(), b.size()); i++) n -= a.at(i) == b.at(i);
     dl->verifyError = (int)n;

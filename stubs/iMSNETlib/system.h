@@ -104,7 +104,8 @@ struct SimDevice {
   int pllMode = 0;                           // SystemFunc.PLLLockReference
   kHz extClockFreq;                          // the reference that EXTERNAL_FIXED expects
   int checksumErrors = 0;                    // of the messages received since the last reset
-  CompensationTable compTable;               // the last one downloaded
+  CompensationTable compTable;               // the last one downloaded for all channels
+  CompensationTable channelCompTables[4];    // the last one downloaded for each channel
   std::chrono::steady_clock::time_point poweredSince = std::chrono::steady_clock::now();
 };
 
