@@ -73,8 +73,8 @@ namespace ImsHwServer {
             dl.ImageDownloadEventSubscribe((int)e, relay);
           dl.StartDownload();
         }
+        return Task.FromResult(j.Report(j.Image.GetUUID));
       }
-      return Task.FromResult(j.Report(j.Image.GetUUID));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {
@@ -131,8 +131,11 @@ namespace ImsHwServer {
           }
         });
         foreach (ImagePlayerEvents e in System.Enum.GetValues(typeof(ImagePlayerEvents))) player.ImagePlayerEventSubscribe((int)e, events);
-        if (!player.Play(trig)) lock (state) status = PBStatus.PbError;
-        return Task.FromResult(Status());
+        bool started = player.Play(trig);
+        if (!started) lock (state) status = PBStatus.PbError;
+        PlaybackStatus answer = Status();
+        answer.Status = started ? playing : PBStatus.PbError;  // a short image may have finished already
+        return Task.FromResult(answer);
       }
     }
 
