@@ -138,6 +138,16 @@ public sealed class SystemFuncTests : IDisposable
     }
 
     [Fact]
+    public void ClockGeneratorKeepsTheConfigurationGiven()
+    {
+        using var sf = new SystemFunc(ims);
+        using var cfg = new ClockGenConfiguration { ClockFreq = new Frequency(2.5e6), DutyCycle = new Percent(30), ClockPolarity = Polarity.INVERSE };
+        Assert.True(sf.ConfigureClockGenerator(cfg));
+        var back = sf.GetClockGenConfiguration();
+        Assert.Equal((2.5e6, 30.0, Polarity.INVERSE), (back.ClockFreq.Value, back.DutyCycle.Value, back.ClockPolarity));
+    }
+
+    [Fact]
     public void SetVelGainGivesTheDeviationPerEncoderHertzInTuningSteps()
     {
         using var cfg = new VelocityConfiguration();
