@@ -3467,6 +3467,75 @@ class iMSNETlibPINVOKE {
   public static extern global::System.IntPtr new_CompensationTableDownload__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
   [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_SequenceEntry")]
   public static extern global::System.IntPtr new_SequenceEntry(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_new_SignalPath")]
+  public static extern global::System.IntPtr new_SignalPath(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetDDSPower")]
+  public static extern bool SignalPath_SetDDSPower(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetAmplitudeControl")]
+  public static extern bool SignalPath_SetAmplitudeControl(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetWiperPower")]
+  public static extern bool SignalPath_SetWiperPower(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetChannelPower")]
+  public static extern bool SignalPath_SetChannelPower(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, int jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetPhaseTuning")]
+  public static extern bool SignalPath_SetPhaseTuning(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetChannelReversal")]
+  public static extern bool SignalPath_SetChannelReversal(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetCalibrationTone")]
+  public static extern bool SignalPath_SetCalibrationTone(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_ClearTone")]
+  public static extern bool SignalPath_ClearTone(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_HoldTone")]
+  public static extern bool SignalPath_HoldTone(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_FreeTone")]
+  public static extern bool SignalPath_FreeTone(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_IsToneHeld")]
+  public static extern bool SignalPath_IsToneHeld(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetEnhancedTone")]
+  public static extern bool SignalPath_SetEnhancedTone(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_ControlEnhancedSweep")]
+  public static extern bool SignalPath_ControlEnhancedSweep(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2, bool jarg3, bool jarg4, bool jarg5, bool jarg6);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_ClearEnhancedTone")]
+  public static extern bool SignalPath_ClearEnhancedTone(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_AssignSyncOutput")]
+  public static extern bool SignalPath_AssignSyncOutput(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_ConfigureSyncDigitalOutput")]
+  public static extern bool SignalPath_ConfigureSyncDigitalOutput(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2, uint jarg3, uint jarg4, bool jarg5);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetChannelDelay")]
+  public static extern bool SignalPath_SetChannelDelay(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2, uint jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_IsCalibrationTonePlaying")]
+  public static extern bool SignalPath_IsCalibrationTonePlaying(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_IsEnhancedTonePlaying")]
+  public static extern bool SignalPath_IsEnhancedTonePlaying(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_ClearPhase")]
+  public static extern bool SignalPath_ClearPhase(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_AutoClearPhase")]
+  public static extern bool SignalPath_AutoClearPhase(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("iMSNETlib", EntryPoint="CSharp_SignalPath_SetImageCompensation")]
+  public static extern bool SignalPath_SetImageCompensation(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3);
 }
 
 }

@@ -65,8 +65,8 @@ namespace ImsHwServer {
           dl.CompensationTableDownloadEventSubscribe((int)CompensationTableDownloadEvents.DOWNLOAD_ERROR, relay);
           dl.StartDownload();
         }
+        return Task.FromResult(j.Report(j.Table.GetUUID));
       }
-      return Task.FromResult(j.Report(j.Table.GetUUID));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {
@@ -125,8 +125,8 @@ namespace ImsHwServer {
           dl.ToneBufferDownloadEventSubscribe((int)ToneBufferDownloadEvents.DOWNLOAD_ERROR, relay);
           dl.StartDownload();
         }
+        return Task.FromResult(j.Report(null));
       }
-      return Task.FromResult(j.Report(null));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {

@@ -73,8 +73,8 @@ namespace ImsHwServer {
             dl.ImageDownloadEventSubscribe((int)e, relay);
           dl.StartDownload();
         }
+        return Task.FromResult(j.Report(j.Image.GetUUID));
       }
-      return Task.FromResult(j.Report(j.Image.GetUUID));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {
@@ -122,6 +122,9 @@ namespace ImsHwServer {
           ? new ImagePlayer(s, ite, cfg, new kHz(request.ClockRate / 1000))
           : new ImagePlayer(s, ite, cfg, (int)request.ExtDivide);
         player.SetPostDelay(TimeSpan.FromSeconds(request.PostDelay));
+        using (var sp = new SignalPath(s))
+          sp.SetImageCompensation(request.AmplCompEnabled ? SignalPath.Compensation.ACTIVE : SignalPath.Compensation.BYPASS,
+                                  request.PhaseCompEnabled ? SignalPath.Compensation.ACTIVE : SignalPath.Compensation.BYPASS);
         events = new EventRelay((message, param) => {
           lock (state) {
             if (id != lastId) return;

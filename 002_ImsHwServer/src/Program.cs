@@ -21,6 +21,7 @@ namespace ImsHwServer {
         image_player.BindService(new ImagePlayerService(hw)),
         compensation_downloader.BindService(new CompensationDownloaderService(hw)),
         tonebuffer_downloader.BindService(new ToneBufferDownloaderService(hw)),
+        signal_path.BindService(new SignalPathService(hw)),
       };
     }
 

@@ -72,6 +72,13 @@ struct FAP {
   bool operator==(const FAP &o) const { return freq == o.freq && ampl == o.ampl && phase == o.phase; }
 };
 
+// An enhanced-tone sweep (ENHANCED_TONE_MODE mode, DAC_CURRENT_REFERENCE scaling as ints).
+struct SweepTone {
+  FAP start, end;
+  UnitFloatDuration up_ramp, down_ramp;
+  int n_steps = 0, mode = 0, scaling = 0;
+};
+
 // The time a container was last changed, and its text form for ModifiedTimeFormat.
 typedef std::chrono::system_clock::time_point TimePoint;
 std::string FormatTime(TimePoint t);

@@ -4,13 +4,6 @@
 
 #include <arpa/inet.h>
 
-// An enhanced-tone sweep (ENHANCED_TONE_MODE mode, DAC_CURRENT_REFERENCE scaling as ints).
-struct SweepTone {
-  FAP start, end;
-  UnitFloatDuration up_ramp, down_ramp;
-  int n_steps = 0, mode = 0, scaling = 0;
-};
-
 namespace {
 
 // Raw settings bytes of the wrong length set ArgumentException.

@@ -242,9 +242,7 @@ SWIGEXPORT void *CSharp_AnalogData_getitem(void *self, int key) {
 SWIGEXPORT unsigned CSharp_AnalogData_ContainsKey(void *self, int key) { return ((AnalogData *)self)->count(key); }
 SWIGEXPORT unsigned CSharp_AnalogData_size(void *self) { return (unsigned)((AnalogData *)self)->size(); }
 
-// ---- Auxiliary and SignalPath: no members yet ----------------------------------------------------
+// ---- Auxiliary: no members yet ---------------------------------------------------------------------
 
 struct Auxiliary {};
-struct SignalPath {};
 SWIGEXPORT void CSharp_delete_Auxiliary(void *self) { delete (Auxiliary *)self; }
-SWIGEXPORT void CSharp_delete_SignalPath(void *self) { delete (SignalPath *)self; }

@@ -69,6 +69,28 @@ struct FileSystemTableEntry {
   ByteVector data;
 };
 
+// The synthesiser's signal path as SignalPath sets it (signalpath.cpp), by channel index. Enum
+// fields hold the number of the C# enum named beside them.
+struct SignalState {
+  Percent ddsPower, wiper[2], chanPower[4];
+  int amplitudeControl = 0;     // SignalPath.AmplitudeControl
+  int chanPowerControl[4] = {};  // SignalPath.PowerControl
+  Degrees phaseTune[4];
+  bool reversed = false;
+  bool calibrationTone = false;  // playing calTone until cleared
+  FAP calTone;
+  bool held[4] = {};
+  bool enhanced[4] = {};  // playing sweep[i] until cleared
+  SweepTone sweep[4];
+  bool manualTrigger = false;
+  unsigned sweepTriggers[4] = {};  // manual triggers given to each channel's sweep
+  int syncSource[3] = {};          // SignalPath.SYNC_SRC by SignalPath.SYNC_SINK
+  uint32_t syncDelay = 0, syncPulseLength = 0, syncPulseMask = 0, chanDelay[2] = {};
+  bool syncInvert = false, autoClearPhase = false;
+  unsigned phaseClears = 0;
+  int imageAmplComp = 0, imagePhaseComp = 0;  // SignalPath.Compensation
+};
+
 // The simulated hardware of one system. Everything in it is guarded by m.
 struct SimDevice {
   std::string port;
@@ -107,6 +129,7 @@ struct SimDevice {
   CompensationTable compTable;               // the last one downloaded for all channels
   CompensationTable channelCompTables[4];    // the last one downloaded for each channel
   std::chrono::steady_clock::time_point poweredSince = std::chrono::steady_clock::now();
+  SignalState signal;
 };
 
 // The simulated systems: one on Ethernet and one on USB.
