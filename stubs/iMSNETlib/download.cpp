@@ -90,9 +90,4 @@ SWIGEXPORT unsigned CSharp_ImageDownload_StartVerify(void *self) {
 
 SWIGEXPORT int CSharp_ImageDownload_GetVerifyError(void *self) { return Differ(D(self)->sys, D(self)->img); }
 
-SWIGEXPORT void CSharp_ImageDownload_ImageDownloadEventSubscribe(void *self, int message, void *h) {
-  D(self)->events->Subscribe(message, (IEventHandler *)h);
-}
-SWIGEXPORT void CSharp_ImageDownload_ImageDownloadEventUnsubscribe(void *self, int message, void *h) {
-  D(self)->events->Unsubscribe(message, (IEventHandler *)h);
-}
+EVENT_ENTRY_POINTS(ImageDownload, ImageDownloadEvent)

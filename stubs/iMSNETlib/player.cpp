@@ -109,9 +109,7 @@ struct Stepper {
 
 // Runs f on the stored images of the open system under its lock; else returns r.
 template <class R, class F> R WithImages(const IMSSystem &s, R r, F f) {
-  if (!s.Open()) return r;
-  std::lock_guard<std::recursive_mutex> g(s.dev->m);
-  return f(s.dev->images);
+  return OnOpen(s, r, [&](SimDevice &d) { return f(d.images); });
 }
 const StoredImage *Find(std::vector<StoredImage> &t, const UUID &id) {
   for (auto &i : t)
@@ -381,12 +379,7 @@ SWIGEXPORT void CSharp_ImagePlayer_SetPostDelay(void *self, void *d) {
   P(self)->cfg.del = PostDelay(DelayCounts(((UnitFloatDuration *)d)->count));
 }
 
-SWIGEXPORT void CSharp_ImagePlayer_ImagePlayerEventSubscribe(void *self, int message, void *h) {
-  P(self)->events->Subscribe(message, (IEventHandler *)h);
-}
-SWIGEXPORT void CSharp_ImagePlayer_ImagePlayerEventUnsubscribe(void *self, int message, void *h) {
-  P(self)->events->Unsubscribe(message, (IEventHandler *)h);
-}
+EVENT_ENTRY_POINTS(ImagePlayer, ImagePlayerEvent)
 
 // ---- SequenceManager entry points ---------------------------------------------------------------
 
@@ -487,9 +480,4 @@ SWIGEXPORT unsigned CSharp_SequenceManager_GetCurrentPosition(void *self) {
   return M(self)->Set([q = M(self)] { q->Answer(CURRENT_POSITION, q->pos); });
 }
 
-SWIGEXPORT void CSharp_SequenceManager_SequenceEventSubscribe(void *self, int message, void *h) {
-  M(self)->events->Subscribe(message, (IEventHandler *)h);
-}
-SWIGEXPORT void CSharp_SequenceManager_SequenceEventUnsubscribe(void *self, int message, void *h) {
-  M(self)->events->Unsubscribe(message, (IEventHandler *)h);
-}
+EVENT_ENTRY_POINTS(SequenceManager, SequenceEvent)

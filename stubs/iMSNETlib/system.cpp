@@ -146,24 +146,22 @@ SWIGEXPORT unsigned CSharp_IMSSystem___eq__(void *self, void *rhs) {
 // while it is open.
 SWIGEXPORT unsigned CSharp_IMSSystem_ApplySettings(void *self, void *settings) {
   SWIG_NULLREF(settings, "iMS::IConnectionSettings &", 0);
-  IMSSystem *s = (IMSSystem *)self;
-  if (!s->Open()) return 0;
   auto *cs = (IConnectionSettings *)settings;
-  std::lock_guard<std::recursive_mutex> g(s->dev->m);
-  s->dev->settings[cs->Ident()] = *cs->ProcessData();
-  return 1;
+  return OnOpen(*(IMSSystem *)self, false, [&](SimDevice &d) {
+    d.settings[cs->Ident()] = *cs->ProcessData();
+    return true;
+  });
 }
 
 SWIGEXPORT unsigned CSharp_IMSSystem_RetrieveSettings(void *self, void *settings) {
   SWIG_NULLREF(settings, "iMS::IConnectionSettings &", 0);
-  IMSSystem *s = (IMSSystem *)self;
-  if (!s->Open()) return 0;
   auto *cs = (IConnectionSettings *)settings;
-  std::lock_guard<std::recursive_mutex> g(s->dev->m);
-  auto it = s->dev->settings.find(cs->Ident());
-  if (it == s->dev->settings.end()) return 0;
-  cs->ProcessData(it->second);
-  return 1;
+  return OnOpen(*(IMSSystem *)self, false, [&](SimDevice &d) {
+    auto it = d.settings.find(cs->Ident());
+    if (it == d.settings.end()) return false;
+    cs->ProcessData(it->second);
+    return true;
+  });
 }
 
 // ---- ConnectionList -----------------------------------------------------------------------------

@@ -141,6 +141,23 @@ struct IMSSystem {
   bool Open() const;
 };
 
+// The subscribe and unsubscribe entry points of class N (whose events member is its Events) for
+// its events E.
+#define EVENT_ENTRY_POINTS(N, E)                                                          \
+  SWIGEXPORT void CSharp_##N##_##E##Subscribe(void *self, int message, void *handler) {   \
+    ((N *)self)->events->Subscribe(message, (IEventHandler *)handler);                    \
+  }                                                                                       \
+  SWIGEXPORT void CSharp_##N##_##E##Unsubscribe(void *self, int message, void *handler) { \
+    ((N *)self)->events->Unsubscribe(message, (IEventHandler *)handler);                  \
+  }
+
+// Runs f on the device of IMSSystem s under its lock while s is open; otherwise returns r.
+template <class R, class F> R OnOpen(const IMSSystem &s, R r, F f) {
+  if (!s.Open()) return r;
+  std::lock_guard<std::recursive_mutex> g(s.dev->m);
+  return f(*s.dev);
+}
+
 // Runs job on the library's worker thread, after the jobs queued before it.
 void Async(std::function<void()> job);
 

@@ -15,13 +15,8 @@ void *NewViewer(void *ims) {
   return new TableViewer{*(IMSSystem *)ims};
 }
 
-// Runs f on the open device under its lock; otherwise returns r.
-template <class R, class F> R WithOpen(void *self, R r, F f) {
-  IMSSystem &s = ((TableViewer *)self)->sys;
-  if (!s.Open()) return r;
-  std::lock_guard<std::recursive_mutex> g(s.dev->m);
-  return f(*s.dev);
-}
+// Runs f on the viewer's device while its system is open (OnOpen); otherwise returns r.
+template <class R, class F> R WithOpen(void *self, R r, F f) { return OnOpen(((TableViewer *)self)->sys, r, f); }
 
 bool EraseIndex(void *self, uint32_t idx) {
   return WithOpen(self, false, [&](SimDevice &d) {

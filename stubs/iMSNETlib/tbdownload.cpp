@@ -52,13 +52,7 @@ SWIGEXPORT unsigned CSharp_ToneBufferDownload_StartDownload(void *self) {
   return open;
 }
 
-SWIGEXPORT void CSharp_ToneBufferDownload_ToneBufferDownloadEventSubscribe(void *self, int message, void *handler) {
-  ((ToneBufferDownload *)self)->events->Subscribe(message, (IEventHandler *)handler);
-}
-
-SWIGEXPORT void CSharp_ToneBufferDownload_ToneBufferDownloadEventUnsubscribe(void *self, int message, void *handler) {
-  ((ToneBufferDownload *)self)->events->Unsubscribe(message, (IEventHandler *)handler);
-}
+EVENT_ENTRY_POINTS(ToneBufferDownload, ToneBufferDownloadEvent)
 
 // Stores the tone buffer this download sent; -1 if it sent none or the system is not open.
 SWIGEXPORT int CSharp_ToneBufferDownload_Store(void *self, int def, const char *name) {
