@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using iMS;
-using DLStatus = ImsHwServer.DownloadStatus.Types.DLStatus;
 
 namespace ImsHwServer {
   /// <summary>compensation_downloader: builds compensation tables by handle and downloads them.</summary>
@@ -48,25 +47,18 @@ namespace ImsHwServer {
     public override Task<DownloadStatus> download(compensation_download request, ServerCallContext context) {
       Job j = jobs.Find(request.Context);
       IMSSystem s = hw.Connected;
-      lock (j) {
-        if (s == null || !s.Open()) {
-          j.Status = DLStatus.DlError;
+      return Task.FromResult(j.Start(s, (int)CompensationTableDownloadEvents.DOWNLOAD_FINISHED, relay => {
+        CompensationTableDownload dl;
+        if (request.Channel == 0) {
+          dl = new CompensationTableDownload(s, j.Table);
         } else {
-          j.Status = DLStatus.Downloading;
-          CompensationTableDownload dl;
-          if (request.Channel == 0) {
-            dl = new CompensationTableDownload(s, j.Table);
-          } else {
-            using (var chan = new RFChannel((int)request.Channel)) dl = new CompensationTableDownload(s, j.Table, chan);
-          }
-          j.Download = dl;
-          EventRelay relay = j.Relay((int)CompensationTableDownloadEvents.DOWNLOAD_FINISHED);
-          dl.CompensationTableDownloadEventSubscribe((int)CompensationTableDownloadEvents.DOWNLOAD_FINISHED, relay);
-          dl.CompensationTableDownloadEventSubscribe((int)CompensationTableDownloadEvents.DOWNLOAD_ERROR, relay);
-          dl.StartDownload();
+          using (var chan = new RFChannel((int)request.Channel)) dl = new CompensationTableDownload(s, j.Table, chan);
         }
-        return Task.FromResult(j.Report(j.Table.GetUUID));
-      }
+        dl.CompensationTableDownloadEventSubscribe((int)CompensationTableDownloadEvents.DOWNLOAD_FINISHED, relay);
+        dl.CompensationTableDownloadEventSubscribe((int)CompensationTableDownloadEvents.DOWNLOAD_ERROR, relay);
+        dl.StartDownload();
+        return dl;
+      }, j.Table.GetUUID));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {
@@ -113,20 +105,13 @@ namespace ImsHwServer {
     public override Task<DownloadStatus> download(DownloadHandle request, ServerCallContext context) {
       Job j = jobs.Find(request);
       IMSSystem s = hw.Connected;
-      lock (j) {
-        if (s == null || !s.Open()) {
-          j.Status = DLStatus.DlError;
-        } else {
-          j.Status = DLStatus.Downloading;
-          var dl = new ToneBufferDownload(s, j.Buffer);
-          j.Download = dl;
-          EventRelay relay = j.Relay((int)ToneBufferDownloadEvents.DOWNLOAD_FINISHED);
-          dl.ToneBufferDownloadEventSubscribe((int)ToneBufferDownloadEvents.DOWNLOAD_FINISHED, relay);
-          dl.ToneBufferDownloadEventSubscribe((int)ToneBufferDownloadEvents.DOWNLOAD_ERROR, relay);
-          dl.StartDownload();
-        }
-        return Task.FromResult(j.Report(null));
-      }
+      return Task.FromResult(j.Start(s, (int)ToneBufferDownloadEvents.DOWNLOAD_FINISHED, relay => {
+        var dl = new ToneBufferDownload(s, j.Buffer);
+        dl.ToneBufferDownloadEventSubscribe((int)ToneBufferDownloadEvents.DOWNLOAD_FINISHED, relay);
+        dl.ToneBufferDownloadEventSubscribe((int)ToneBufferDownloadEvents.DOWNLOAD_ERROR, relay);
+        dl.StartDownload();
+        return dl;
+      }, null));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {

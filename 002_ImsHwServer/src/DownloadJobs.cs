@@ -8,19 +8,31 @@ using DLStatus = ImsHwServer.DownloadStatus.Types.DLStatus;
 namespace ImsHwServer {
   /// <summary>
   /// One thing built through a downloader service and sent to the connected system: the status its
-  /// download's events set (the first message id of the download's events means finished, any
-  /// other an error).
+  /// download's events set (its finished message means finished, any other an error).
   /// </summary>
   public class DownloadJob {
     public DLStatus Status = DLStatus.Idle;
     public IDisposable Download;  // kept alive, with its event relay, while the download runs
     public EventRelay Events;
 
-    /// <summary>Relays the download's events, given by message id, into Status.</summary>
-    public EventRelay Relay(int finished) {
-      return Events = new EventRelay((message, param) => {
-        lock (this) Status = message == finished ? DLStatus.DlFinished : DLStatus.DlError;
-      });
+    /// <summary>
+    /// Starts the download that start makes on the connected system s, subscribing the relay it is
+    /// given and starting it; DL_ERROR when no system is open. The answer is built under the job's
+    /// lock, so it says DOWNLOADING even when the download's events come at once.
+    /// </summary>
+    public DownloadStatus Start(IMSSystem s, int finished, Func<EventRelay, IDisposable> start, Guid? uuid) {
+      lock (this) {
+        if (s == null || !s.Open()) {
+          Status = DLStatus.DlError;
+        } else {
+          Status = DLStatus.Downloading;
+          Events = new EventRelay((message, param) => {
+            lock (this) Status = message == finished ? DLStatus.DlFinished : DLStatus.DlError;
+          });
+          Download = start(Events);
+        }
+        return Report(uuid);
+      }
     }
 
     /// <summary>Progress is the percentage downloaded; uuid, if any, names what is downloaded.</summary>

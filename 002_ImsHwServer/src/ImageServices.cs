@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using iMS;
-using DLStatus = ImsHwServer.DownloadStatus.Types.DLStatus;
 using PBStatus = ImsHwServer.PlaybackStatus.Types.PBStatus;
 
 namespace ImsHwServer {
@@ -59,22 +58,15 @@ namespace ImsHwServer {
     public override Task<DownloadStatus> download(DownloadHandle request, ServerCallContext context) {
       Job j = jobs.Find(request);
       IMSSystem s = hw.Connected;
-      lock (j) {
-        if (s == null || !s.Open()) {
-          j.Status = DLStatus.DlError;
-        } else {
-          j.Status = DLStatus.Downloading;
-          var dl = new ImageDownload(s, j.Image);
-          j.Download = dl;
-          if (j.Format != null) dl.SetFormat(j.Format);
-          EventRelay relay = j.Relay((int)ImageDownloadEvents.DOWNLOAD_FINISHED);
-          foreach (ImageDownloadEvents e in new[] { ImageDownloadEvents.DOWNLOAD_FINISHED, ImageDownloadEvents.DOWNLOAD_ERROR,
-                                                    ImageDownloadEvents.DOWNLOAD_FAIL_MEMORY_FULL, ImageDownloadEvents.DOWNLOAD_FAIL_TRANSFER_ABORT })
-            dl.ImageDownloadEventSubscribe((int)e, relay);
-          dl.StartDownload();
-        }
-        return Task.FromResult(j.Report(j.Image.GetUUID));
-      }
+      return Task.FromResult(j.Start(s, (int)ImageDownloadEvents.DOWNLOAD_FINISHED, relay => {
+        var dl = new ImageDownload(s, j.Image);
+        if (j.Format != null) dl.SetFormat(j.Format);
+        foreach (ImageDownloadEvents e in new[] { ImageDownloadEvents.DOWNLOAD_FINISHED, ImageDownloadEvents.DOWNLOAD_ERROR,
+                                                  ImageDownloadEvents.DOWNLOAD_FAIL_MEMORY_FULL, ImageDownloadEvents.DOWNLOAD_FAIL_TRANSFER_ABORT })
+          dl.ImageDownloadEventSubscribe((int)e, relay);
+        dl.StartDownload();
+        return dl;
+      }, j.Image.GetUUID));
     }
 
     public override Task<DownloadStatus> dlstatus(DownloadHandle request, ServerCallContext context) {
