@@ -27,6 +27,22 @@ std::string FormatTime(TimePoint t) {
   return buf;
 }
 
+int ChannelIndex(void *c) {
+  SWIG_NULLREF(c, "iMS::RFChannel const &", -1);
+  SWIG_RANGE(((RFChannel *)c)->Valid(), -1);
+  return ((RFChannel *)c)->Index();
+}
+
+void SetChannelFAP(FAP *ch, void *c, void *f) {
+  SWIG_NULLREF(f, "iMS::FAP const &", );
+  if (c && ((RFChannel *)c)->IsAll()) {
+    std::fill(ch, ch + 4, *(FAP *)f);
+  } else {
+    int i = ChannelIndex(c);
+    if (i >= 0) ch[i] = *(FAP *)f;
+  }
+}
+
 void EventSource::Subscribe(int message, IEventHandler *h) {
   std::lock_guard<std::mutex> g(lock);
   if (h && std::find(subs.begin(), subs.end(), std::make_pair(message, h)) == subs.end()) subs.emplace_back(message, h);

@@ -3,13 +3,6 @@
 // entry points these classes inherit are in containers.cpp.
 #include "ims.h"
 
-// The 0-based index of one channel; a null, `all` or out-of-range channel sets ArgumentOutOfRange.
-static int channel(void *c) {
-  SWIG_NULLREF(c, "RFChannel", -1);
-  SWIG_RANGE(((RFChannel *)c)->Valid(), -1);
-  return ((RFChannel *)c)->Index();
-}
-
 #define STRING_FIELD(N, T, F)                                                                  \
   SWIGEXPORT void CSharp_##N##_##F##_set(void *self, const char *v) {                          \
     SWIG_NULLREF(v, "null string", );                                                          \
@@ -45,18 +38,10 @@ SWIGEXPORT unsigned CSharp_ImagePoint___eq__(void *self, void *rhs) {
   return P(self) == P(rhs);
 }
 SWIGEXPORT void *CSharp_ImagePoint_GetFAP(void *self, void *chan) {
-  int i = channel(chan);
+  int i = ChannelIndex(chan);
   return i < 0 ? nullptr : &P(self).ch[i];
 }
-SWIGEXPORT void CSharp_ImagePoint_SetFAP(void *self, void *chan, void *f) {
-  SWIG_NULLREF(f, "FAP", );
-  if (chan && ((RFChannel *)chan)->IsAll()) {
-    for (FAP &c : P(self).ch) c = *(FAP *)f;
-    return;
-  }
-  int i = channel(chan);
-  if (i >= 0) P(self).ch[i] = *(FAP *)f;
-}
+SWIGEXPORT void CSharp_ImagePoint_SetFAP(void *self, void *chan, void *f) { SetChannelFAP(P(self).ch, chan, f); }
 SWIGEXPORT void CSharp_ImagePoint_SetAll(void *self, void *f) {
   SWIG_NULLREF(f, "FAP", );
   for (FAP &c : P(self).ch) c = *(FAP *)f;
@@ -177,11 +162,11 @@ SWIGEXPORT void CSharp_SequenceEntry_SetFrequencyOffset__SWIG_1(void *self, void
 SWIGEXPORT void CSharp_SequenceEntry_SetFrequencyOffset__SWIG_0(void *self, void *f, void *chan) {
   if (chan && ((RFChannel *)chan)->IsAll()) return CSharp_SequenceEntry_SetFrequencyOffset__SWIG_1(self, f);
   SWIG_NULLREF(f, "MHz", );
-  int i = channel(chan);
+  int i = ChannelIndex(chan);
   if (i >= 0) E(self).FreqOffset[i] = *(MHz *)f;
 }
 SWIGEXPORT void *CSharp_SequenceEntry_GetFrequencyOffset(void *self, void *chan) {
-  int i = channel(chan);
+  int i = ChannelIndex(chan);
   return i < 0 ? nullptr : &E(self).FreqOffset[i];
 }
 SWIGEXPORT void CSharp_SequenceEntry_SyncOutDelay_set(void *self, void *d) {

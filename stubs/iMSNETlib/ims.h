@@ -79,6 +79,12 @@ struct SweepTone {
   int n_steps = 0, mode = 0, scaling = 0;
 };
 
+// The 0-based index of RFChannel c; a null, `all` or out-of-range channel sets the pending
+// exception and gives -1.
+int ChannelIndex(void *c);
+// Sets the FAP of channel c among ch[4] to f, or every channel's for `all`.
+void SetChannelFAP(FAP *ch, void *c, void *f);
+
 // The time a container was last changed, and its text form for ModifiedTimeFormat.
 typedef std::chrono::system_clock::time_point TimePoint;
 std::string FormatTime(TimePoint t);

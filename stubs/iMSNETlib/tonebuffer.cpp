@@ -2,16 +2,6 @@
 // (see swig.h and ims.h). A bad channel or index sets ArgumentOutOfRangeException.
 #include "ims.h"
 
-namespace {
-
-bool channel_ok(const RFChannel &c) {
-  if (c.Valid()) return true;
-  SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentOutOfRangeException, "channel out of range", "channel");
-  return false;
-}
-
-}  // namespace
-
 SWIGEXPORT void *CSharp_new_TBEntry__SWIG_0() { return new TBEntry(); }
 
 SWIGEXPORT void *CSharp_new_TBEntry__SWIG_1(FAP *fap) {
@@ -32,8 +22,8 @@ SWIGEXPORT unsigned CSharp_TBEntry___eq__(TBEntry *self, TBEntry *rhs) {
 }
 
 SWIGEXPORT void *CSharp_TBEntry_GetFAP(TBEntry *self, RFChannel *c) {
-  SWIG_NULLREF(c, "RFChannel const &", nullptr);
-  return channel_ok(*c) ? &self->ch[c->Index()] : nullptr;
+  int i = ChannelIndex(c);
+  return i < 0 ? nullptr : &self->ch[i];
 }
 
 SWIGEXPORT void CSharp_TBEntry_SetAll(TBEntry *self, FAP *fap) {
@@ -41,11 +31,7 @@ SWIGEXPORT void CSharp_TBEntry_SetAll(TBEntry *self, FAP *fap) {
   for (FAP &f : self->ch) f = *fap;
 }
 
-SWIGEXPORT void CSharp_TBEntry_SetFAP(TBEntry *self, RFChannel *c, FAP *fap) {
-  SWIG_NULLREF(c && fap, "RFChannel or FAP const &", );
-  if (c->IsAll()) CSharp_TBEntry_SetAll(self, fap);
-  else if (channel_ok(*c)) self->ch[c->Index()] = *fap;
-}
+SWIGEXPORT void CSharp_TBEntry_SetFAP(TBEntry *self, RFChannel *c, FAP *fap) { SetChannelFAP(self->ch, c, fap); }
 
 // FreqChN / AmplChN / PhaseChN: fields of channel N's FAP. A null value is ignored.
 #define TB_FIELD(N, F, T, f) \
