@@ -30,14 +30,14 @@ ImageFormat FormatFor(const IMSSystem &s) {
 // The points of img that differ from the stored image of its UUID; -1 if none is stored or the
 // system is not open.
 int Differ(const IMSSystem &s, const iMSImage &img) {
-  if (!s.Open()) return -1;
-  std::lock_guard<std::recursive_mutex> g(s.dev->m);
-  auto &t = s.dev->images;
-  auto it = std::find_if(t.begin(), t.end(), [&](StoredImage &i) { return i.entry.uuid == img.uuid; });
-  if (it == t.end()) return -1;
-  size_t a = img.size(), b = it->image.size(), n = std::max(a, b) - std::min(a, b);
-  for (size_t i = 0; i < std::min(a, b); i++) n += !(img.at(i) == it->image.at(i));
-  return (int)n;
+  return OnOpen(s, -1, [&](SimDevice &d) {
+    auto &t = d.images;
+    auto it = std::find_if(t.begin(), t.end(), [&](StoredImage &i) { return i.entry.uuid == img.uuid; });
+    if (it == t.end()) return -1;
+    size_t a = img.size(), b = it->image.size(), n = std::max(a, b) - std::min(a, b);
+    for (size_t i = 0; i < std::min(a, b); i++) n += !(img.at(i) == it->image.at(i));
+    return (int)n;
+  });
 }
 
 // Stores the image (replacing the entry of its UUID, keeping its Index) and gives the event.

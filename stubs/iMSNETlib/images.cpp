@@ -56,16 +56,10 @@ SWIGEXPORT void CSharp_ImagePoint_SyncA1_set(void *self, float v) { P(self).Sync
 SWIGEXPORT float CSharp_ImagePoint_SyncA1_get(void *self) { return P(self).SyncA[0]; }
 SWIGEXPORT void CSharp_ImagePoint_SyncA2_set(void *self, float v) { P(self).SyncA[1] = v; }
 SWIGEXPORT float CSharp_ImagePoint_SyncA2_get(void *self) { return P(self).SyncA[1]; }
-#define POINT_FIELD(Name, N, F, T)                                                              \
-  SWIGEXPORT void CSharp_ImagePoint_##Name##Ch##N##_set(void *self, void *v) {                  \
-    if (v) P(self).ch[N - 1].F = *(T *)v;                                                       \
-  }                                                                                             \
-  SWIGEXPORT void *CSharp_ImagePoint_##Name##Ch##N##_get(void *self) { return &P(self).ch[N - 1].F; }
-#define POINT_CHANNEL(N) POINT_FIELD(Freq, N, freq, MHz) POINT_FIELD(Ampl, N, ampl, Percent) POINT_FIELD(Phase, N, phase, Degrees)
-POINT_CHANNEL(1)
-POINT_CHANNEL(2)
-POINT_CHANNEL(3)
-POINT_CHANNEL(4)
+FAP_CHANNEL_FIELDS(ImagePoint, ImagePoint, 1)
+FAP_CHANNEL_FIELDS(ImagePoint, ImagePoint, 2)
+FAP_CHANNEL_FIELDS(ImagePoint, ImagePoint, 3)
+FAP_CHANNEL_FIELDS(ImagePoint, ImagePoint, 4)
 
 // ---- ImageFormat ----
 // GetFormatSpec bit layout: 0-1 Channels-1, 2-4 FreqBytes, 5-7 AmplBytes, 8-10 PhaseBytes,

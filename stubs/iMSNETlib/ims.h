@@ -85,6 +85,16 @@ int ChannelIndex(void *c);
 // Sets the FAP of channel c among ch[4] to f, or every channel's for `all`.
 void SetChannelFAP(FAP *ch, void *c, void *f);
 
+// The FreqChN / AmplChN / PhaseChN entry points of C# class C, whose struct T holds FAP ch[4]; a
+// null value is ignored (the wrappers check no pending exception there).
+#define FAP_FIELD(C, T, Name, N, F, U)                                                          \
+  SWIGEXPORT void CSharp_##C##_##Name##Ch##N##_set(void *self, void *v) {                       \
+    if (v) ((T *)self)->ch[N - 1].F = *(U *)v;                                                  \
+  }                                                                                             \
+  SWIGEXPORT void *CSharp_##C##_##Name##Ch##N##_get(void *self) { return &((T *)self)->ch[N - 1].F; }
+#define FAP_CHANNEL_FIELDS(C, T, N) \
+  FAP_FIELD(C, T, Freq, N, freq, MHz) FAP_FIELD(C, T, Ampl, N, ampl, Percent) FAP_FIELD(C, T, Phase, N, phase, Degrees)
+
 // The time a container was last changed, and its text form for ModifiedTimeFormat.
 typedef std::chrono::system_clock::time_point TimePoint;
 std::string FormatTime(TimePoint t);

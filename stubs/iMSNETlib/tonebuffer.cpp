@@ -33,12 +33,8 @@ SWIGEXPORT void CSharp_TBEntry_SetAll(TBEntry *self, FAP *fap) {
 
 SWIGEXPORT void CSharp_TBEntry_SetFAP(TBEntry *self, RFChannel *c, FAP *fap) { SetChannelFAP(self->ch, c, fap); }
 
-// FreqChN / AmplChN / PhaseChN: fields of channel N's FAP. A null value is ignored.
-#define TB_FIELD(N, F, T, f) \
-  SWIGEXPORT void CSharp_TBEntry_##F##Ch##N##_set(TBEntry *self, T *v) { if (v) self->ch[N - 1].f = *v; } \
-  SWIGEXPORT void *CSharp_TBEntry_##F##Ch##N##_get(TBEntry *self) { return &self->ch[N - 1].f; }
-#define TB_CHANNEL(N) TB_FIELD(N, Freq, MHz, freq) TB_FIELD(N, Ampl, Percent, ampl) TB_FIELD(N, Phase, Degrees, phase)
-TB_CHANNEL(1) TB_CHANNEL(2) TB_CHANNEL(3) TB_CHANNEL(4)
+FAP_CHANNEL_FIELDS(TBEntry, TBEntry, 1) FAP_CHANNEL_FIELDS(TBEntry, TBEntry, 2)
+FAP_CHANNEL_FIELDS(TBEntry, TBEntry, 3) FAP_CHANNEL_FIELDS(TBEntry, TBEntry, 4)
 
 SWIGEXPORT void *CSharp_new_TBArray__SWIG_0() { return new TBArray(); }
 
