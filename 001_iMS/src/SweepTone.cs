@@ -92,7 +92,7 @@ public class SweepTone : IDisposable {
 
   public TimeSpan up_ramp {
     set {
-      UnitFloatDuration s = new UnitFloatDuration((double)Convert.ToInt64(value.TotalSeconds));
+      UnitFloatDuration s = new UnitFloatDuration(value.TotalSeconds);
       iMSNETlibPINVOKE.SweepTone_up_ramp_set(swigCPtr, UnitFloatDuration.getCPtr(s));
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     } 
@@ -106,7 +106,7 @@ public class SweepTone : IDisposable {
 
   public TimeSpan down_ramp {
     set {
-      UnitFloatDuration s = new UnitFloatDuration((double)Convert.ToInt64(value.TotalSeconds));
+      UnitFloatDuration s = new UnitFloatDuration(value.TotalSeconds);
       iMSNETlibPINVOKE.SweepTone_down_ramp_set(swigCPtr, UnitFloatDuration.getCPtr(s));
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     } 

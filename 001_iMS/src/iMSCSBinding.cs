@@ -640,10 +640,7 @@ public class SequenceEntry : IDisposable {
 
   public TimeSpan SyncOutDelay { 
     set {
-      // Convert.ToInt64 rounds TotalSeconds to the nearest whole number, ties to even, before it
-      // is widened back to double, so only whole seconds reach the native side. For example, 0.4 s
-      // gives 0, 1.5 s gives 2 and 2.5 s gives 2.
-      UnitFloatDuration tmp = new UnitFloatDuration((double)Convert.ToInt64(value.TotalSeconds));
+      UnitFloatDuration tmp = new UnitFloatDuration(value.TotalSeconds);
       iMSNETlibPINVOKE.SequenceEntry_SyncOutDelay_set(swigCPtr, UnitFloatDuration.getCPtr(tmp));
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     } 

@@ -43,7 +43,7 @@ public class ImageTests
         seq.resize(2);
         seq[1].SetFrequencyOffset(new MHz(1.5));
         seq[1].SetFrequencyOffset(new MHz(-2), new RFChannel(3));
-        seq[1].SyncOutDelay = TimeSpan.FromSeconds(3);
+        seq[1].SyncOutDelay = TimeSpan.FromSeconds(0.4);
         group.Sequence = seq;
 
         Assert.Equal(("A. Writer", "Lab", "3", "two scans"), (group.Author, group.Company, group.Revision, group.Description));
@@ -57,7 +57,7 @@ public class ImageTests
         Assert.Equal(5, s.TermValue);
         Assert.Equal(1.5, s[1].GetFrequencyOffset(new RFChannel(1)).Value);
         Assert.Equal(-2, s[1].GetFrequencyOffset(new RFChannel(3)).Value);
-        Assert.Equal(TimeSpan.FromSeconds(3), s[1].SyncOutDelay);
+        Assert.Equal(TimeSpan.FromSeconds(0.4), s[1].SyncOutDelay);
     }
 
     [Fact]

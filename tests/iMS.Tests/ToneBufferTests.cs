@@ -45,9 +45,9 @@ public class ToneBufferTests
     public void SweepToneRampsReadBackAsSet()
     {
         using var sweep = new SweepTone(Fap(80));
-        sweep.up_ramp = TimeSpan.FromSeconds(2);
-        sweep.down_ramp = TimeSpan.FromSeconds(3);
-        Assert.Equal(TimeSpan.FromSeconds(2), sweep.up_ramp);
-        Assert.Equal(TimeSpan.FromSeconds(3), sweep.down_ramp);
+        sweep.up_ramp = TimeSpan.FromMilliseconds(250);
+        sweep.down_ramp = TimeSpan.FromMilliseconds(1500);
+        Assert.Equal(TimeSpan.FromMilliseconds(250), sweep.up_ramp);
+        Assert.Equal(TimeSpan.FromMilliseconds(1500), sweep.down_ramp);
     }
 }
