@@ -52,11 +52,8 @@ SWIGEXPORT void CSharp_TBArray_swap(TBArray *self, TBArray *v) {
   self->swap(*v);
 }
 
-// An index past the end sets the pending exception and gives a zero pointer.
-SWIGEXPORT void *CSharp_TBArray_get(TBArray *self, unsigned n) {
-  SWIG_RANGE(n < self->size(), nullptr);
-  return &(*self)[n];
-}
+// TBArray.get collects no pending exception, so an index past the end gives a zero pointer alone.
+SWIGEXPORT void *CSharp_TBArray_get(TBArray *self, unsigned n) { return n < self->size() ? &(*self)[n] : nullptr; }
 
 SWIGEXPORT void CSharp_TBArray_set(TBArray *self, unsigned n, TBEntry *val) {
   SWIG_NULLREF(val, "TBEntry const &", );

@@ -19,6 +19,8 @@ public class ToneBufferTests
         Assert.Equal(110, list[0].get(5).GetFAP(new RFChannel(3)).freq.Value);
         Assert.Equal(70, list[0].get(5).FreqCh4.Value);
         Assert.Equal(0, list[0].get(4).FreqCh3.Value);
+        tb.get(300);
+        tb.set(1, entry);
         Assert.Throws<ArgumentOutOfRangeException>(() => entry.GetFAP(new RFChannel(RFChannel.all)));
     }
 
