@@ -19,7 +19,7 @@
 //   the back, INSERT before TermInsertBefore, REPEAT plays TermValue more times, then discards).
 //   SEQUENCE_START / SEQUENCE_FINISHED per sequence; QUEUE_FINISHED when none is left or on Stop (a
 //   stopped sequence stays queued). HOST waits for SendHostTrigger. Pause GRACEFULLY holds at the
-//   end of the current image play, IMMEDIATELY at once.
+//   end of the current image play, IMMEDIATELY at once; no event is raised while paused.
 // * Stepping runs on a thread of each object's own; the destructor stops and joins it. Answers to
 //   GetProgress and GetCurrentPosition come as events from the worker.
 #include "system.h"
@@ -70,10 +70,10 @@ struct Stepper {
     });
     return true;
   }
-  // Waits secs of unpaused time; false once a stop of level or harder is asked for.
+  // Waits secs of unpaused time, and while paused; false once a stop of level or harder is asked for.
   bool Step(Lock &g, double secs, int level) {
     std::chrono::duration<double> left(secs);
-    while (stop < level && left.count() > 0) {
+    while (stop < level && (left.count() > 0 || paused)) {
       if (paused) {
         cv.wait(g);
         continue;
@@ -84,7 +84,9 @@ struct Stepper {
     }
     return stop < level;
   }
+  // Raises msg once not paused (or stopped).
   void Raise(Lock &g, int msg) {
+    cv.wait(g, [&] { return !paused || stop >= 0; });
     g.unlock();
     events->Raise(this, msg);
     g.lock();

@@ -102,4 +102,26 @@ public class ImageJobTests
         log.Wait(SequenceEvents.QUEUE_FINISHED);
         Assert.Equal(0, mgr.QueueCount());
     }
+
+    [Fact]
+    public void PausedSequenceManagerHoldsTheSequenceEnd()
+    {
+        using var sim = new Sim();
+        using var img = Image(300, "pause");
+        Store(sim.Sys, img);
+        using var seq = new ImageSequence(SequenceTermAction.DISCARD);
+        seq.Add(new SequenceEntry(img, 0));
+        using var log = new EventLog();
+        using var mgr = new SequenceManager(sim.Sys);
+        log.Listen(mgr.SequenceEventSubscribe, SequenceEvents.SEQUENCE_START, SequenceEvents.QUEUE_FINISHED);
+        Assert.True(mgr.MoveSequenceToEnd(seq));
+        Assert.True(mgr.StartSequenceQueue());
+        log.Wait(SequenceEvents.SEQUENCE_START);
+        Assert.True(mgr.Pause());
+        Thread.Sleep(600);
+        Assert.Equal(1, mgr.QueueCount());
+        Assert.True(mgr.Resume());
+        log.Wait(SequenceEvents.QUEUE_FINISHED);
+        Assert.Equal(0, mgr.QueueCount());
+    }
 }
