@@ -18,18 +18,19 @@ namespace ImsHwServer {
     /// <summary>
     /// Starts the download that start makes on the connected system s, subscribing the relay it is
     /// given and starting it; DL_ERROR when no system is open. The answer is built under the job's
-    /// lock, so it says DOWNLOADING even when the download's events come at once.
+    /// lock, so it says DOWNLOADING even when the download's events come at once; a start that throws
+    /// leaves the status as it was.
     /// </summary>
     public DownloadStatus Start(IMSSystem s, int finished, Func<EventRelay, IDisposable> start, Guid? uuid) {
       lock (this) {
         if (s == null || !s.Open()) {
           Status = DLStatus.DlError;
         } else {
-          Status = DLStatus.Downloading;
           Events = new EventRelay((message, param) => {
             lock (this) Status = message == finished ? DLStatus.DlFinished : DLStatus.DlError;
           });
           Download = start(Events);
+          Status = DLStatus.Downloading;
         }
         return Report(uuid);
       }

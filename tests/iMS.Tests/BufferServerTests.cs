@@ -39,6 +39,8 @@ public class BufferServerTests : IClassFixture<ServerFixture>, IDisposable
         uint n = (uint)sys.Synth.Cap.LutDepth;
         var h = comp.create(new compensation_header { NPts = n });
         Send(comp.add(), Enumerable.Range(0, (int)n).Select(i => new compensation_point { Context = h, Amplitude = 0.5 + i / (2.0 * n), Phase = 0.1 }));
+        Assert.Throws<RpcException>(() => comp.download(new compensation_download { Context = h, Channel = 9 }));
+        Assert.Equal(DLStatus.Idle, comp.dlstatus(h).Status);
         Assert.Equal(DLStatus.Downloading, comp.download(new compensation_download { Context = h, Channel = 2 }).Status);
         Assert.Equal(DLStatus.DlFinished, ImageServerTests.Until(() => comp.dlstatus(h), s => s.Status != DLStatus.Downloading).Status);
     }
