@@ -121,7 +121,7 @@ namespace ImsHwServer {
           lock (state) {
             if (id != lastId) return;
             if (message == (int)ImagePlayerEvents.POINT_PROGRESS) progress = (uint)param;
-            else if (message == (int)ImagePlayerEvents.IMAGE_STARTED) status = PBStatus.PbPlaying;
+            else if (message == (int)ImagePlayerEvents.IMAGE_STARTED && status != PBStatus.PbStopped) status = PBStatus.PbPlaying;
             else if (message == (int)ImagePlayerEvents.IMAGE_FINISHED && status != PBStatus.PbStopped) status = PBStatus.PbFinished;
           }
         });
@@ -165,7 +165,8 @@ namespace ImsHwServer {
 
     Task<PlaybackStatus> Stop(ImagePlayer.StopStyle style) {
       lock (sync) {
-        if (player != null && player.Stop(style)) lock (state) if (status != PBStatus.PbFinished) status = PBStatus.PbStopped;
+        // Under the state lock, the player's events that the stop raises are relayed after it.
+        if (player != null) lock (state) if (player.Stop(style) && status != PBStatus.PbFinished) status = PBStatus.PbStopped;
         return Task.FromResult(Status());
       }
     }

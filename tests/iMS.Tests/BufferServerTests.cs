@@ -21,7 +21,7 @@ public class BufferServerTests : IClassFixture<ServerFixture>, IDisposable
 
     public void Dispose() => hw.reset(new Empty());
 
-    static void Send<T>(AsyncClientStreamingCall<T, Empty> call, IEnumerable<T> items)
+    public static void Send<T>(AsyncClientStreamingCall<T, Empty> call, IEnumerable<T> items)
     {
         using (call)
         {

@@ -79,4 +79,23 @@ public class ImageServerTests : IClassFixture<ServerFixture>, IDisposable
         var e = Assert.Throws<RpcException>(() => player.play(new PlayConfiguration { Img = new image_table_entry { Index = 99999 } }));
         Assert.Equal(StatusCode.NotFound, e.StatusCode);
     }
+
+    [Fact]
+    public void StopOfAPendingOrForeverPlayIsStopped()
+    {
+        var sys = Connect(hw);
+        var h = images.create(new image_header { ClockRate = 1000, Name = "held" });
+        BufferServerTests.Send(images.add(), new[] { new image_point { Context = h } });
+        images.download(h);
+        var uuid = Until(() => images.dlstatus(h), s => s.Status != DLStatus.Downloading).Uuid;
+        var entry = HwServerTests.All(new image_table_viewer.image_table_viewerClient(f.Channel).image_detail(sys)).Single(e => e.Uuid == uuid);
+        for (int i = 0; i < 50; i++)
+        {
+            player.play_on_ext_trigger(new PlayConfiguration { Img = entry });
+            Assert.Equal(PBStatus.PbStopped, player.stop_immediately(new Empty()).Status);
+            player.play(new PlayConfiguration { Img = entry, ClockRate = 1000, Rpts = PlayConfiguration.Types.Repeats.RptsForever });
+            Assert.Equal(PBStatus.PbStopped, player.stop(new Empty()).Status);
+            Assert.Equal(PBStatus.PbStopped, player.plstatus(new Empty()).Status);
+        }
+    }
 }
