@@ -89,7 +89,7 @@ namespace ImsHwServer {
           d.Synth = new ims_system.Types.synthesiser {
             Model = y.Model(), Description = y.Description(), Version = Version(y.GetVersion()),
             Cap = new ims_system.Types.synthesiser.Types.capabilities {
-              LowerFreq = cap.lowerFrequency.Value, UpperFreq = cap.upperFrequency.Value, FreqBits = cap.freqBits,
+              LowerFreq = cap.lowerFrequency.Value * 1e6, UpperFreq = cap.upperFrequency.Value * 1e6, FreqBits = cap.freqBits,
               AmplBits = cap.amplBits, PhsBits = cap.phaseBits, LutDepth = cap.LUTDepth, LutAmplBits = cap.LUTAmplBits,
               LutPhsBits = cap.LUTPhaseBits, LutSyncaBits = cap.LUTSyncABits, LutSyncdBits = cap.LUTSyncDBits,
               Channels = cap.channels, RemoteUpgrade = cap.RemoteUpgrade, ChannelComp = cap.ChannelComp

@@ -42,7 +42,7 @@ public class HwServerTests : IClassFixture<ServerFixture>, IDisposable
         }
         var systems = All(hw.scan(new Empty()));
         Assert.Equal(new[] { "ENET0", "USB0" }, systems.Select(s => s.ConnPort));
-        Assert.Equal(("SIM-CTLR", 4), (systems[0].Ctlr.Model, systems[0].Synth.Cap.Channels));
+        Assert.Equal(("SIM-CTLR", 4, 20e6, 200e6), (systems[0].Ctlr.Model, systems[0].Synth.Cap.Channels, systems[0].Synth.Cap.LowerFreq, systems[0].Synth.Cap.UpperFreq));
         Assert.True(hw.connect(systems[0]).IsOpen);
         var images = All(new image_table_viewer.image_table_viewerClient(f.Channel).image_detail(systems[0]));
         var e = Assert.Single(images, i => new Guid(i.Uuid.ToByteArray()) == uuid);
