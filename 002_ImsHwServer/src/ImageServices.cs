@@ -165,8 +165,9 @@ namespace ImsHwServer {
 
     Task<PlaybackStatus> Stop(ImagePlayer.StopStyle style) {
       lock (sync) {
-        // Under the state lock, the player's events that the stop raises are relayed after it.
-        if (player != null) lock (state) if (player.Stop(style) && status != PBStatus.PbFinished) status = PBStatus.PbStopped;
+        // Under the state lock, the player's events that the stop raises are relayed after it; a
+        // player that finished by itself is no longer running, so its Stop is false.
+        if (player != null) lock (state) if (player.Stop(style)) status = PBStatus.PbStopped;
         return Task.FromResult(Status());
       }
     }
