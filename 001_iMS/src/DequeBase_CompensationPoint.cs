@@ -256,9 +256,9 @@ public void AddRange(DequeBase_CompensationPoint values) {
 
 public DequeBase_CompensationPoint GetRange(int index, int count) {
   IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_CompensationPoint_GetRange(swigCPtr, index, count);
-  // A zero pointer from native gives null. The wrapper does not own the range, so disposing it
-  // leaves native storage in place.
-  DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, false);
+  // A zero pointer from native gives null. The wrapper owns the new range, so disposing it
+  // frees its native storage.
+  DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, true);
   if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }
@@ -285,8 +285,8 @@ public void RemoveRange(int index, int count) {
 
 public static DequeBase_CompensationPoint Repeat(CompensationPoint value, int count) {
   IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_CompensationPoint_Repeat(CompensationPoint.getCPtr(value), count);
-  // The result is null on a zero pointer and is not owned by the wrapper, as with GetRange.
-  DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, false);
+  // The result is null on a zero pointer and is owned by the wrapper, as with GetRange.
+  DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, true);
   if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }

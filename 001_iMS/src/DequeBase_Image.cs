@@ -252,9 +252,9 @@ public void AddRange(DequeBase_Image values) {
 
 public DequeBase_Image GetRange(int index, int count) {
   IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_Image_GetRange(swigCPtr, index, count);
-  // A zero pointer gives null. The wrapper is created without ownership, so disposing it does not
-  // delete the native range.
-  DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, false);
+  // A zero pointer gives null. The wrapper is created with ownership, so disposing it deletes
+  // the native range.
+  DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, true);
   if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }
@@ -281,7 +281,7 @@ public void RemoveRange(int index, int count) {
 
 public static DequeBase_Image Repeat(iMSImage value, int count) {
   IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_Image_Repeat(iMSImage.getCPtr(value), count);
-  DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, false);
+  DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, true);
   if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }

@@ -253,8 +253,8 @@ public class ListBase_ToneBuffer : IDisposable, IEnumerable, System.Collections.
 
   public ListBase_ToneBuffer GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ToneBuffer_GetRange(swigCPtr, index, count);
-    // The returned list does not own its native memory, so disposing it never deletes that list.
-    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, false);
+    // The returned list owns its native memory, so disposing it deletes that list.
+    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -281,8 +281,8 @@ public class ListBase_ToneBuffer : IDisposable, IEnumerable, System.Collections.
 
   public static ListBase_ToneBuffer Repeat(ToneBuffer value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ToneBuffer_Repeat(ToneBuffer.getCPtr(value), count);
-    // As with GetRange, the returned list does not own its native memory.
-    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, false);
+    // As with GetRange, the returned list owns its native memory.
+    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -649,8 +649,8 @@ public class ListBase_CompensationPointSpecification : IDisposable, IEnumerable,
 
   public ListBase_CompensationPointSpecification GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_CompensationPointSpecification_GetRange(swigCPtr, index, count);
-    // The returned list does not own its native memory.
-    ListBase_CompensationPointSpecification ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationPointSpecification(cPtr, false);
+    // The returned list owns its native memory.
+    ListBase_CompensationPointSpecification ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationPointSpecification(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -677,8 +677,8 @@ public class ListBase_CompensationPointSpecification : IDisposable, IEnumerable,
 
   public static ListBase_CompensationPointSpecification Repeat(CompensationPointSpecification value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_CompensationPointSpecification_Repeat(CompensationPointSpecification.getCPtr(value), count);
-    // The returned list does not own its native memory.
-    ListBase_CompensationPointSpecification ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationPointSpecification(cPtr, false);
+    // The returned list owns its native memory.
+    ListBase_CompensationPointSpecification ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationPointSpecification(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

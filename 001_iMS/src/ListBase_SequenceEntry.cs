@@ -213,7 +213,7 @@ public class ListBase_SequenceEntry : IDisposable, IEnumerable, System.Collectio
 
   public ListBase_SequenceEntry GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_SequenceEntry_GetRange(swigCPtr, index, count);
-    ListBase_SequenceEntry ret = (cPtr == IntPtr.Zero) ? null : new ListBase_SequenceEntry(cPtr, false);
+    ListBase_SequenceEntry ret = (cPtr == IntPtr.Zero) ? null : new ListBase_SequenceEntry(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -240,7 +240,7 @@ public class ListBase_SequenceEntry : IDisposable, IEnumerable, System.Collectio
 
   public static ListBase_SequenceEntry Repeat(SequenceEntry value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_SequenceEntry_Repeat(SequenceEntry.getCPtr(value), count);
-    ListBase_SequenceEntry ret = (cPtr == IntPtr.Zero) ? null : new ListBase_SequenceEntry(cPtr, false);
+    ListBase_SequenceEntry ret = (cPtr == IntPtr.Zero) ? null : new ListBase_SequenceEntry(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

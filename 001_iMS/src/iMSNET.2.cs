@@ -268,7 +268,7 @@ public class ListBase_ImageGroup : IDisposable, IEnumerable, IList<ImageGroup> {
 
   public ListBase_ImageGroup GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ImageGroup_GetRange(swigCPtr, index, count);
-    ListBase_ImageGroup ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, false);
+    ListBase_ImageGroup ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -295,7 +295,7 @@ public class ListBase_ImageGroup : IDisposable, IEnumerable, IList<ImageGroup> {
 
   public static ListBase_ImageGroup Repeat(ImageGroup value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ImageGroup_Repeat(ImageGroup.getCPtr(value), count);
-    ListBase_ImageGroup ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, false);
+    ListBase_ImageGroup ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -682,7 +682,7 @@ public class ListBase_CompensationFunction : IDisposable, IEnumerable, IList<Com
 
   public ListBase_CompensationFunction GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_CompensationFunction_GetRange(swigCPtr, index, count);
-    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, false);
+    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -709,7 +709,7 @@ public class ListBase_CompensationFunction : IDisposable, IEnumerable, IList<Com
 
   public static ListBase_CompensationFunction Repeat(CompensationFunction value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_CompensationFunction_Repeat(CompensationFunction.getCPtr(value), count);
-    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, false);
+    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

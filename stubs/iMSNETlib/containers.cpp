@@ -52,7 +52,6 @@ template <class C> void *GetRange(C *c, int index, int count) {
   if (!range_of(c, index, count, "index")) return nullptr;
   auto *r = new C();
   r->items.assign(c->iter(index), c->iter(index + count));
-  c->ranges.emplace_back(r);
   return r;
 }
 
@@ -83,18 +82,13 @@ template <class C> void RemoveRange(C *c, int index, int count) {
   c->touch();
 }
 
-// C# wraps the result without ownership, so it is kept here for the life of the library.
 template <class C> void *Repeat(typename C::value_type *v, int count) {
   SWIG_NULLREF(v, "value", nullptr);
   if (count < 0) {
     SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentOutOfRangeException, "count", "count");
     return nullptr;
   }
-  static std::mutex m;
-  static std::vector<std::unique_ptr<C>> kept;
-  std::lock_guard<std::mutex> g(m);
-  kept.emplace_back(new C((size_t)count, *v));
-  return kept.back().get();
+  return new C((size_t)count, *v);
 }
 
 template <class C> void Reverse(C *c, int index, int count) {

@@ -107,8 +107,6 @@ template <class T, class Seq> struct Container {
   std::string Name;
   UUID uuid = NewUUID();
   TimePoint modified = std::chrono::system_clock::now();
-  // Results of GetRange/Repeat, which C# wraps without ownership: kept until this container goes.
-  std::vector<std::unique_ptr<Container>> ranges;
 
   Container() = default;
   explicit Container(const std::string &name) : Name(name) {}
