@@ -85,16 +85,17 @@ public class CompensationTableImporter : IDisposable {
       return ret;
     } }
   /// <summary>
-  /// A zero native pointer yields null instead of a wrapper. A non-null result owns its MHz value.
+  /// A zero native pointer yields null instead of a wrapper. A non-null result is the importer's own
+  /// MHz value, not owned by the wrapper.
   /// </summary>
   public MHz LowerFrequency { get {
       IntPtr cPtr = iMSNETlibPINVOKE.CompensationTableImporter_LowerFrequency_get(swigCPtr);
-      MHz ret = (cPtr == IntPtr.Zero) ? null : new MHz(cPtr, true);
+      MHz ret = (cPtr == IntPtr.Zero) ? null : new MHz(cPtr, false);
       return ret;
     } }
   public MHz UpperFrequency { get {
       IntPtr cPtr = iMSNETlibPINVOKE.CompensationTableImporter_UpperFrequency_get(swigCPtr);
-      MHz ret = (cPtr == IntPtr.Zero) ? null : new MHz(cPtr, true);
+      MHz ret = (cPtr == IntPtr.Zero) ? null : new MHz(cPtr, false);
       return ret;
     } }
 

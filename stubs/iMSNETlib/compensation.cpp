@@ -379,8 +379,8 @@ SWIGEXPORT int CSharp_CompensationTableImporter_Size_get(void *self) {
   return IM(self)->valid ? (int)IM(self)->tables[0].size() : 0;
 }
 SWIGEXPORT void *CSharp_CompensationTableImporter_LowerFrequency_get(void *self) {
-  return IM(self)->valid ? new MHz(IM(self)->tables[0].LowerFrequency) : nullptr;
+  return IM(self)->valid ? &IM(self)->tables[0].LowerFrequency : nullptr;
 }
 SWIGEXPORT void *CSharp_CompensationTableImporter_UpperFrequency_get(void *self) {
-  return IM(self)->valid ? new MHz(IM(self)->tables[0].UpperFrequency) : nullptr;
+  return IM(self)->valid ? &IM(self)->tables[0].UpperFrequency : nullptr;
 }

@@ -39,6 +39,7 @@ public class CompensationTests
         using var imp = new CompensationTableImporter(file);
         Assert.True(imp.IsValid() && imp.IsGlobal());
         Assert.Equal(4, imp.Size);
+        imp.UpperFrequency.Dispose();
         Assert.Equal(80, imp.UpperFrequency.Value);
         Assert.True(imp.RetrieveGlobalLUT().__eq__(tbl));
         using var read = new CompensationTable(4, new MHz(40), new MHz(80), file);
