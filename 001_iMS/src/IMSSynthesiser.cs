@@ -43,9 +43,9 @@ public class IMSSynthesiser : IDisposable {
 
   public IMSOption AddOn() {
     IntPtr cPtr = iMSNETlibPINVOKE.IMSSynthesiser_AddOn(swigCPtr);
-    // Null when the native side returns no add-on. Otherwise the caller owns the option and should
-    // dispose it to free its native memory.
-    IMSOption ret = (cPtr == IntPtr.Zero) ? null : new IMSOption(cPtr, true);
+    // Null when the native side returns no add-on. Otherwise the option belongs to the synthesiser,
+    // and disposing it leaves its native memory in place.
+    IMSOption ret = (cPtr == IntPtr.Zero) ? null : new IMSOption(cPtr, false);
     return ret;
   }
 

@@ -223,7 +223,7 @@ SWIGEXPORT void *CSharp_new_IMSSynthesiser() { return new IMSSynthesiser(); }
 SWIGEXPORT void CSharp_delete_IMSSynthesiser(void *self) { delete (IMSSynthesiser *)self; }
 SWIGEXPORT void *CSharp_IMSSynthesiser_AddOn(void *self) {
   auto *s = (IMSSynthesiser *)self;
-  return s->AddOn.empty() ? nullptr : new IMSOption{s->AddOn};
+  return s->AddOn.Name.empty() ? nullptr : &s->AddOn;
 }
 SWIGEXPORT void *CSharp_IMSSynthesiser_GetCap(void *self) { return new SynthCapabilities(((IMSSynthesiser *)self)->Cap); }
 SWIGEXPORT char *CSharp_IMSSynthesiser_Description(void *self) { return SWIG_csharp_string(((IMSSynthesiser *)self)->Description); }

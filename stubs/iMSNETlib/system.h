@@ -44,7 +44,7 @@ struct IMSSynthesiser {
   std::string Model, Description;
   FWVersion Version;
   SynthCapabilities Cap;
-  std::string AddOn;  // name of the fitted option; empty when none
+  IMSOption AddOn;  // the fitted option; empty Name when none
 };
 
 // One image stored in the controller's image table.
