@@ -111,11 +111,8 @@ template <class T, class Seq> struct Container {
   Container() = default;
   explicit Container(const std::string &name) : Name(name) {}
   Container(size_t n, const T &v, const std::string &name = "") : items(n, v), Name(name) {}
-  Container(const Container &o) : items(o.items), Name(o.Name), uuid(o.uuid), modified(o.modified) {}
-  Container &operator=(const Container &o) {
-    items = o.items; Name = o.Name; uuid = o.uuid; modified = o.modified;
-    return *this;
-  }
+  Container(const Container &) = default;
+  Container &operator=(const Container &) = default;
   virtual ~Container() = default;
   bool operator==(const Container &o) const { return items == o.items; }
 
