@@ -64,12 +64,12 @@ SWIGEXPORT void *CSharp_new_FAP__SWIG_1(void *f, void *a, void *p) {
   SWIG_NULLREF(p, "Degrees", nullptr);
   return new FAP(*(MHz *)f, *(Percent *)a, *(Degrees *)p);
 }
-#define FAP_FIELD(F, T)                                                                          \
+#define FAP_MEMBER(F, T)                                                                         \
   SWIGEXPORT void CSharp_FAP_##F##_set(void *self, void *v) { if (v) ((FAP *)self)->F = *(T *)v; } \
   SWIGEXPORT void *CSharp_FAP_##F##_get(void *self) { return &((FAP *)self)->F; }
-FAP_FIELD(freq, MHz)
-FAP_FIELD(ampl, Percent)
-FAP_FIELD(phase, Degrees)
+FAP_MEMBER(freq, MHz)
+FAP_MEMBER(ampl, Percent)
+FAP_MEMBER(phase, Degrees)
 
 // ---- RFChannel: ++ and -- step through min..max and wrap around ----
 static RFChannel &R(void *self) { return *(RFChannel *)self; }
