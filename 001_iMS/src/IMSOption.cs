@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// Owned instances free their native object on Dispose or finalization. IMSSynthesiser.AddOn hands
-/// out owned ones.
+/// out ones that stay the synthesiser's.
 /// </summary>
 public class IMSOption : IDisposable {
   private HandleRef swigCPtr;

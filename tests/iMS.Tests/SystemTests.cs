@@ -38,6 +38,15 @@ public class SystemTests
     }
 
     [Fact]
+    public void SynthesiserAddOnBelongsToTheSynthesiser()
+    {
+        using var sim = new Sim();
+        using var synth = sim.Sys.Synth();
+        synth.AddOn().Dispose();
+        Assert.Equal("Encoder", synth.AddOn().Name());
+    }
+
+    [Fact]
     public void ErasingAnEntryThatIsNotThereFails()
     {
         using var sim = new Sim();
