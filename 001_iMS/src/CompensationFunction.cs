@@ -39,8 +39,8 @@ public class CompensationFunction : ListBase_CompensationPointSpecification {
   }
 
   /// <summary>
-  /// Sent as an int, so member order must match the native declaration. Each of the four channels
-  /// below picks its own style.
+  /// Sent as an int, so member order must match the native declaration. Each of the four compensated
+  /// quantities below (amplitude, phase, analog and digital sync) picks its own style.
   /// </summary>
   public enum InterpolationStyle {
     SPOT,

@@ -75,11 +75,11 @@ public class CompensationTable : DequeBase_CompensationPoint {
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public CompensationTable(int LUTDepth, MHz lower_freq, MHz upper_freq, string fileNamee, RFChannel chan) : this(iMSNETlibPINVOKE.new_CompensationTable__SWIG_7(LUTDepth, MHz.getCPtr(lower_freq), MHz.getCPtr(upper_freq), fileNamee, RFChannel.getCPtr(chan)), true) {
+  public CompensationTable(int LUTDepth, MHz lower_freq, MHz upper_freq, string fileName, RFChannel chan) : this(iMSNETlibPINVOKE.new_CompensationTable__SWIG_7(LUTDepth, MHz.getCPtr(lower_freq), MHz.getCPtr(upper_freq), fileName, RFChannel.getCPtr(chan)), true) {
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public CompensationTable(int LUTDepth, MHz lower_freq, MHz upper_freq, string fileNamee) : this(iMSNETlibPINVOKE.new_CompensationTable__SWIG_8(LUTDepth, MHz.getCPtr(lower_freq), MHz.getCPtr(upper_freq), fileNamee), true) {
+  public CompensationTable(int LUTDepth, MHz lower_freq, MHz upper_freq, string fileName) : this(iMSNETlibPINVOKE.new_CompensationTable__SWIG_8(LUTDepth, MHz.getCPtr(lower_freq), MHz.getCPtr(upper_freq), fileName), true) {
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
   }
 

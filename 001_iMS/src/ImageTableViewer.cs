@@ -74,7 +74,7 @@ public class ImageTableViewer : IDisposable, IEnumerable {
 
   public void CopyTo(ImageTableEntry[] array)
   {
-    // Count is read once up front. The loop then fetches each entry with its own native call.
+    // The loop fetches each entry with its own native call.
     CopyTo(0, array, 0, this.Count);
   }
 
@@ -161,7 +161,7 @@ public class ImageTableViewer : IDisposable, IEnumerable {
     }
 
     private System.Collections.IEnumerator GetEnumerator() {
-      return (System.Collections.IEnumerator)this;
+      return this;
     }
 
     public bool MoveNext() {

@@ -108,8 +108,8 @@ public class ImagePoint : IDisposable, System.ComponentModel.INotifyPropertyChan
   }
 
   /// <summary>
-  /// These two calls and ExtClockDivide never check for a pending native exception after the native
-  /// call.
+  /// These two calls, like iMSImage.ExtClockDivide, never check for a pending native exception after
+  /// the native call.
   /// </summary>
   public float GetSyncA(int index) {
     float ret = iMSNETlibPINVOKE.ImagePoint_GetSyncA(swigCPtr, index);
