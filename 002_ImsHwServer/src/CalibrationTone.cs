@@ -44,7 +44,7 @@ namespace ImsHwServer {
       return new CalibrationTone(this);
     }
 
-    /// <summary>Field number for the "Freq" field.</summary>
+    /// <summary>Field number for the "freq" field.</summary>
     public const int FreqFieldNumber = 1;
     private double freq_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -55,7 +55,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "Ampl" field.</summary>
+    /// <summary>Field number for the "ampl" field.</summary>
     public const int AmplFieldNumber = 2;
     private double ampl_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -66,7 +66,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "Phs" field.</summary>
+    /// <summary>Field number for the "phs" field.</summary>
     public const int PhsFieldNumber = 3;
     private double phs_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -41,7 +41,7 @@ namespace ImsHwServer {
       return new ChanDelay(this);
     }
 
-    /// <summary>Field number for the "delay12" field.</summary>
+    /// <summary>Field number for the "Delay12" field.</summary>
     public const int Delay12FieldNumber = 1;
     /// <summary>
     /// A delay of 0 is never written, so on the wire it cannot be told apart from a field that was
@@ -56,7 +56,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "delay34" field.</summary>
+    /// <summary>Field number for the "Delay34" field.</summary>
     public const int Delay34FieldNumber = 2;
     private uint delay34_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

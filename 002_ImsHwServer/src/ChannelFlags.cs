@@ -42,7 +42,7 @@ namespace ImsHwServer {
       return new ChannelFlags(this);
     }
 
-    /// <summary>Field number for the "ch1" field.</summary>
+    /// <summary>Field number for the "Ch1" field.</summary>
     public const int Ch1FieldNumber = 1;
     private bool ch1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -53,7 +53,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "ch2" field.</summary>
+    /// <summary>Field number for the "Ch2" field.</summary>
     public const int Ch2FieldNumber = 2;
     private bool ch2_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -64,7 +64,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "ch3" field.</summary>
+    /// <summary>Field number for the "Ch3" field.</summary>
     public const int Ch3FieldNumber = 3;
     private bool ch3_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -75,7 +75,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "ch4" field.</summary>
+    /// <summary>Field number for the "Ch4" field.</summary>
     public const int Ch4FieldNumber = 4;
     private bool ch4_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

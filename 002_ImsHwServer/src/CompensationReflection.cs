@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace ImsHwServer {
 
-  /// <summary>Holder for reflection information generated from .proto</summary>
+  /// <summary>Holder for reflection information generated from compensation.proto</summary>
   public static class CompensationReflection {
     #region Descriptor
     public static pbr::FileDescriptor Descriptor {

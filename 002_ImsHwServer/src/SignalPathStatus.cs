@@ -41,7 +41,7 @@ namespace ImsHwServer {
       return new SignalPathStatus(this);
     }
 
-    /// <summary>Field number for the "calibration_tone_playing" field.</summary>
+    /// <summary>Field number for the "CalibrationTonePlaying" field.</summary>
     public const int CalibrationTonePlayingFieldNumber = 1;
     private bool calibrationTonePlaying_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -52,7 +52,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "enhanced_tone_playing" field.</summary>
+    /// <summary>Field number for the "EnhancedTonePlaying" field.</summary>
     public const int EnhancedTonePlayingFieldNumber = 2;
     private bool enhancedTonePlaying_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -47,7 +47,7 @@ namespace ImsHwServer {
       return new SyncDelay(this);
     }
 
-    /// <summary>Field number for the "delay" field.</summary>
+    /// <summary>Field number for the "Delay" field.</summary>
     public const int DelayFieldNumber = 1;
     private uint delay_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -58,7 +58,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "pulse_length" field.</summary>
+    /// <summary>Field number for the "PulseLength" field.</summary>
     public const int PulseLengthFieldNumber = 2;
     private uint pulseLength_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -69,7 +69,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "pulse_en_all" field.</summary>
+    /// <summary>Field number for the "PulseEnAll" field.</summary>
     public const int PulseEnAllFieldNumber = 3;
     private bool pulseEnAll_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -80,7 +80,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "pulse_en_bits" field.</summary>
+    /// <summary>Field number for the "PulseEnBits" field.</summary>
     public const int PulseEnBitsFieldNumber = 4;
     /// <summary>
     /// Tag 34 makes the writer emit field 4 packed. Three bits take one tag byte, one length byte
@@ -94,7 +94,7 @@ namespace ImsHwServer {
       get { return pulseEnBits_; }
     }
 
-    /// <summary>Field number for the "invert" field.</summary>
+    /// <summary>Field number for the "Invert" field.</summary>
     public const int InvertFieldNumber = 5;
     private bool invert_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

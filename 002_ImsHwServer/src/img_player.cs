@@ -70,7 +70,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "channels" field.</summary>
+    /// <summary>Field number for the "Channels" field.</summary>
     public const int ChannelsFieldNumber = 2;
     private uint channels_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -81,7 +81,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "freqBytes" field.</summary>
+    /// <summary>Field number for the "FreqBytes" field.</summary>
     public const int FreqBytesFieldNumber = 3;
     private uint freqBytes_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -92,7 +92,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "amplBytes" field.</summary>
+    /// <summary>Field number for the "AmplBytes" field.</summary>
     public const int AmplBytesFieldNumber = 4;
     private uint amplBytes_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -103,7 +103,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "phaseBytes" field.</summary>
+    /// <summary>Field number for the "PhaseBytes" field.</summary>
     public const int PhaseBytesFieldNumber = 5;
     private uint phaseBytes_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -114,7 +114,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "syncBytes" field.</summary>
+    /// <summary>Field number for the "SyncBytes" field.</summary>
     public const int SyncBytesFieldNumber = 6;
     private uint syncBytes_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -125,7 +125,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "enableAmpl" field.</summary>
+    /// <summary>Field number for the "EnableAmpl" field.</summary>
     public const int EnableAmplFieldNumber = 7;
     private bool enableAmpl_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -136,7 +136,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "enablePhase" field.</summary>
+    /// <summary>Field number for the "EnablePhase" field.</summary>
     public const int EnablePhaseFieldNumber = 8;
     private bool enablePhase_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -147,7 +147,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "syncAnlgChannels" field.</summary>
+    /// <summary>Field number for the "SyncAnlgChannels" field.</summary>
     public const int SyncAnlgChannelsFieldNumber = 9;
     private uint syncAnlgChannels_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -158,7 +158,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "enableSyncDig" field.</summary>
+    /// <summary>Field number for the "EnableSyncDig" field.</summary>
     public const int EnableSyncDigFieldNumber = 10;
     private bool enableSyncDig_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -169,7 +169,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "combineChannelPairs" field.</summary>
+    /// <summary>Field number for the "CombineChannelPairs" field.</summary>
     public const int CombineChannelPairsFieldNumber = 11;
     private bool combineChannelPairs_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -180,7 +180,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "combineAllChannels" field.</summary>
+    /// <summary>Field number for the "CombineAllChannels" field.</summary>
     public const int CombineAllChannelsFieldNumber = 12;
     private bool combineAllChannels_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

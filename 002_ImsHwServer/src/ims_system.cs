@@ -58,7 +58,7 @@ namespace ImsHwServer {
       return new ims_system(this);
     }
 
-    /// <summary>Field number for the "conn_port" field.</summary>
+    /// <summary>Field number for the "ConnPort" field.</summary>
     public const int ConnPortFieldNumber = 1;
     /// <summary>
     /// The empty string is the unset value. It is never written and never overrides a value in
@@ -75,7 +75,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "ctlr" field.</summary>
+    /// <summary>Field number for the "Ctlr" field.</summary>
     public const int CtlrFieldNumber = 2;
     /// <summary>
     /// Null means absent, so unlike the scalar fields this one tracks presence. An empty but
@@ -92,7 +92,7 @@ namespace ImsHwServer {
       }
     }
 
-    /// <summary>Field number for the "synth" field.</summary>
+    /// <summary>Field number for the "Synth" field.</summary>
     public const int SynthFieldNumber = 3;
     private global::ImsHwServer.ims_system.Types.synthesiser synth_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
