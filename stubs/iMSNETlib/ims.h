@@ -1,5 +1,5 @@
 // Plain stand-in for the native library of the iMS hardware SDK (iMSNETlib) and for the iMS
-// hardware: the objects that the 001 wrappers point at. See swig.h.
+// hardware: the objects that the iMS wrappers point at. See swig.h.
 #pragma once
 
 #include "swig.h"
@@ -176,7 +176,7 @@ struct SequenceEntry {
   }
 };
 
-// SequenceTermAction (001's SequenceTermAction.cs).
+// SequenceTermAction (iMS's SequenceTermAction.cs).
 enum SequenceTermAction { TERM_DISCARD, TERM_RECYCLE, TERM_INSERT, TERM_REPEAT };
 
 struct ImageSequence : ListBase<SequenceEntry> {

@@ -1,6 +1,6 @@
 // Plain stand-in for the native library of the iMS hardware SDK (iMSNETlib) and for the iMS
 // hardware it drives. It is not the SDK: it does the plain version of what each entry point of the
-// 001 wrappers names, so that the library and the server can be built, run and tested here.
+// iMS wrappers names, so that the library and the server can be built, run and tested here.
 //
 // This header holds the SWIG C# runtime contract: the callbacks that the C# side registers, the
 // pending exceptions that the wrappers rethrow, and returned strings.

@@ -7,8 +7,8 @@ namespace ImsHwServer {
   /// <summary>compensation_downloader: builds compensation tables by handle and downloads them.</summary>
   public class CompensationDownloaderService : compensation_downloader.compensation_downloaderBase {
     /// <summary>
-    /// isXY is kept with the table: 001 has no per-table XY setting (XY compensation is switched
-    /// by StartupConfiguration.XYCompEnable), so it changes neither the table nor its download.
+    /// isXY is kept with the table: the iMS library has no per-table XY setting (XY compensation is
+    /// switched by StartupConfiguration.XYCompEnable), so it changes neither the table nor its download.
     /// </summary>
     class Job : DownloadJob {
       public CompensationTable Table;

@@ -31,7 +31,7 @@ namespace ImsHwServer {
       return Enumerable.Range(0, on.Length).Where(i => on[i]).Select(i => { using (var c = new RFChannel(i + 1)) return act(c, i); }).ToArray();
     }
 
-    /// <summary>The 001 enum value named like the protocol's v (FrequencyDwell: FREQUENCY_DWELL, ImageAnalogA: IMAGE_ANLG_A).</summary>
+    /// <summary>The iMS enum value named like the protocol's v (FrequencyDwell: FREQUENCY_DWELL, ImageAnalogA: IMAGE_ANLG_A).</summary>
     static T Map<T>(System.Enum v) where T : struct {
       return (T)System.Enum.Parse(typeof(T), Regex.Replace(v.ToString(), "(?<=.)(?=[A-Z])", "_").ToUpperInvariant().Replace("ANALOG", "ANLG").Replace("DIGITAL", "DIG"));
     }

@@ -100,8 +100,8 @@ namespace ImsHwServer {
     }
 
     /// <summary>
-    /// One channel from the protocol's units (Hz, fraction of full scale, turns) in 001's (MHz,
-    /// Percent, Degrees).
+    /// One channel from the protocol's units (Hz, fraction of full scale, turns) in the iMS library's
+    /// (MHz, Percent, Degrees).
     /// </summary>
     public static FAP Fap(double hz, double fraction, double turns) {
       return new FAP(new MHz(hz * 1e-6), new Percent(fraction * 100), new Degrees(turns * 360));
@@ -112,7 +112,7 @@ namespace ImsHwServer {
     }
   }
 
-  /// <summary>Hands each event of a 001 object to a delegate: the message and its int parameter, if any.</summary>
+  /// <summary>Hands each event of an iMS object to a delegate: the message and its int parameter, if any.</summary>
   public class EventRelay : IEventHandler {
     readonly System.Action<int, int> onEvent;
     public EventRelay(System.Action<int, int> onEvent) { this.onEvent = onEvent; }
